@@ -16,8 +16,6 @@ using System.Threading;
 using System.Windows.Forms;
 using cybefen;
 using MetroFramework.Forms;
-using FMJ;
-using FMJ.Forms;
 using console.Properties;
 using MetroFramework.Controls;
 using System.Linq.Expressions;

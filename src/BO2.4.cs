@@ -20,7 +20,6 @@ using System.Linq;
 using MetroFramework;
 using MetroFramework.Forms;
 using MetroFramework.Drawing;
-using MetroFramework.Drawing.Html;
 using System.Globalization;
 
 namespace console
@@ -121,12 +120,12 @@ namespace console
                 StreamWriter writer = new StreamWriter(Application.StartupPath + "/login.cashe");
                 writer.WriteLine(Crypting.Crypt(logged));
                 writer.WriteLine(Crypting.Crypt(lastID));
-                writer.WriteLine(Crypting.Crypt(InfoForm.themez));
-                writer.WriteLine(Crypting.Crypt(InfoForm.stylez));
-                writer.WriteLine(Crypting.Crypt(InfoForm.fontz));
-                writer.WriteLine(Crypting.Crypt(InfoForm.tr));
-                writer.WriteLine(Crypting.Crypt(InfoForm.rez));
-                writer.WriteLine(Crypting.Crypt(InfoForm.save));
+                writer.WriteLine(Crypting.Crypt(MainMenu.themez));
+                writer.WriteLine(Crypting.Crypt(MainMenu.stylez));
+                writer.WriteLine(Crypting.Crypt(MainMenu.fontz));
+                writer.WriteLine(Crypting.Crypt(MainMenu.tr));
+                writer.WriteLine(Crypting.Crypt(MainMenu.rez));
+                writer.WriteLine(Crypting.Crypt(MainMenu.save));
                 string[] items = new string[BindList.Items.Count];
                 string business = "";
                 // Joins every entry with no separator and relies on each one ending in ';', e.g.
@@ -139,6 +138,7 @@ namespace console
                 }
                 writer.WriteLine(Crypting.Crypt(business));
                 writer.Close();
+                File.WriteAllLines(Application.StartupPath + "/binds.hk", BindList.Items.Cast<string>());
             
         }
 

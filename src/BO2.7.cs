@@ -59,7 +59,7 @@ namespace console
 			this.metroLabel17.Size = new System.Drawing.Size(189, 30);
 			this.metroLabel17.TabIndex = 68;
 			this.metroLabel17.Text = "CHOOSE A MODE";
-			this.metroLabel17.Click += new System.EventHandler(this.metroLabel17_Click_1);
+			this.metroLabel17.Click += new System.EventHandler(this.metroLabel17_Click);
 			// 
 			// bunifuGradientPanel2
 			// 

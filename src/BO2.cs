@@ -30,6 +30,11 @@ namespace console
 {
     public partial class BO2 : MetroForm
     {
+        public BO2()
+        {
+            InitializeComponent();
+        }
+
         //SEND FUNCTION
         private void Send(string command)
         {

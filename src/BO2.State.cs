@@ -1,0 +1,74 @@
+/*
+ * The form's own state: the signed-in user, the session flags, the values the endless loops
+ * compare with their last-sent copies, and what the theatre, camo and weapon tools remember.
+ */
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using cybefen;
+
+namespace console
+{
+    public partial class BO2
+    {
+        // Session
+        private string logged;
+        private string lastID;
+        private bool Entered;
+        private bool Line;
+        private InfoForm info;
+        // Recently loaded cfgs, at most ten, counted by i.
+        private List<string> words = new List<string>();
+        private int i;
+
+        private bool RESIZABLE
+        {
+            get { return Convert.ToBoolean(MainMenu.rez); }
+        }
+
+        private bool saving
+        {
+            get { return Convert.ToBoolean(MainMenu.save); }
+        }
+
+        // Tray balloon shown once
+        private bool showed;
+
+        // Model limit drag (UpdateMOD)
+        private int MOD;
+        private int oMOD;
+        private float lastValue;
+        private int lastXloc;
+        private bool isDown;
+        private Point prevLocation;
+
+        // Depth of field (UpdateDOF), each with its last-sent copy
+        private float tweak;
+        private int fb, ofb, fs, ofs, fe, ofe, nb, onb, ns, ons, ne, one, wms, owms, wme, owme, dq, odq;
+        private float db, odb;
+
+        // Sun and sky (UpdateSun)
+        private float Bright, oBright;
+        private int Xdir, oXdir, Ydir, oYdir, Rotation, oRotation, Temperature, oTemperature, lightIntens, olightIntens;
+        private float Rcol, Gcol, Bcol;
+        private Color sunClr, nearClr, farClr;
+
+        // Theatre: demo tick, clip points, streams, profiles
+        private string Tick;
+        private int rememberedT;
+        private string TickStart = "";
+        private string TickEnd = "";
+        private bool isRecorded1, isRecorded2;
+        private bool isRecording;
+        private string steamLINK;
+
+        // Camo: the chosen entry's addresses and the values read from them
+        private IntPtr ADRESSRED1, ADRESSRED2;
+        private string adressRed1, adressRed2;
+
+        // Weapon+: the twelve asset name scans and the addresses they found
+        private MemoryScan _ms, _ms2, _ms3, _ms4, _ms5, _ms6, _ms7, _ms8, _ms9, _ms10, _ms11, _ms12;
+        private List<IntPtr> DSR50Reload, DSR50FR, XPR50Reload, XPR50FR, SVUReload, SVUFR, BALReload, BALFR;
+        private List<IntPtr> DSRModel, XPRModel, BALModel, SVUModel;
+    }
+}

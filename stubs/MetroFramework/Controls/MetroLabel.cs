@@ -1,0 +1,38 @@
+// Stand-in for MetroFramework's MetroLabel: only the members this project uses.
+using System.Drawing;
+using System.Windows.Forms;
+using MetroFramework.Components;
+using MetroFramework.Drawing;
+using MetroFramework.Interfaces;
+
+namespace MetroFramework.Controls
+{
+    public class MetroLabel : Label, IMetroControl
+    {
+        private MetroName fontSize;
+        private MetroName fontWeight;
+
+        public MetroName FontSize
+        {
+            get => fontSize;
+            set { fontSize = value; Font = MetroDrawing.CreateFont(fontSize, fontWeight); }
+        }
+
+        public MetroName FontWeight
+        {
+            get => fontWeight;
+            set { fontWeight = value; Font = MetroDrawing.CreateFont(fontSize, fontWeight); }
+        }
+
+        // The style UseStyleColors paints in; empty means the style manager's.
+        public MetroName Style { get; set; }
+
+        public bool UseStyleColors { get; set; }
+
+        public override Color ForeColor
+        {
+            get => UseStyleColors ? MetroStyleManager.ColorOf(Style) : base.ForeColor;
+            set => base.ForeColor = value;
+        }
+    }
+}
