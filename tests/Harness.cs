@@ -88,8 +88,16 @@ namespace tests
             }
         }
 
+        /// <summary>
+        /// Ends the window's thread without its closing handler, which would kill the test run.
+        /// </summary>
         public void Dispose()
         {
+            Ui(() =>
+            {
+                Form.FormClosing -= (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), Form, "BO2_FormClosing");
+                Application.ExitThread();
+            });
         }
     }
 
