@@ -440,12 +440,12 @@ namespace console
                     mem.WriteFloat(mem.GetAddress("036224F4"), float.Parse(fExpoBox.Text));
                     // UI colors are 0-255 and are divided by 2.5 before writing. For example, 255
                     // becomes 102 and 128 becomes 51.2.
-                    mem.WriteFloat(mem.GetAddress("036224D8"), float.Parse(ManualNear1.Text) / 2.5f);
-                    mem.WriteFloat(mem.GetAddress("036224DC"), float.Parse(ManualNear2.Text) / 2.5f);
-                    mem.WriteFloat(mem.GetAddress("036224E0"), float.Parse(ManualNear3.Text) / 2.5f);
-                    mem.WriteFloat(mem.GetAddress("036224E8"), float.Parse(ManualFar1.Text) / 2.5f);
-                    mem.WriteFloat(mem.GetAddress("036224EC"), float.Parse(ManualFar2.Text) / 2.5f);
-                    mem.WriteFloat(mem.GetAddress("036224F0"), float.Parse(ManualFar3.Text) / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036224D8"), (float)ManualNear1.Value / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036224DC"), (float)ManualNear2.Value / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036224E0"), (float)ManualNear3.Value / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036224E8"), (float)ManualFar1.Value / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036224EC"), (float)ManualFar2.Value / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036224F0"), (float)ManualFar3.Value / 2.5f);
                 }
             }
             else if (procs2.Length > 0)
@@ -459,12 +459,12 @@ namespace console
                     mem.WriteFloat(mem.GetAddress("036434C8"), Convert.ToInt32(biasBoxf.Text));
                     mem.WriteFloat(mem.GetAddress("036434E4"), float.Parse(bExpoBox.Text));
                     mem.WriteFloat(mem.GetAddress("036434F4"), float.Parse(fExpoBox.Text));
-                    mem.WriteFloat(mem.GetAddress("036434D8"), float.Parse(ManualNear1.Text) / 2.5f);
-                    mem.WriteFloat(mem.GetAddress("036434DC"), float.Parse(ManualNear2.Text) / 2.5f);
-                    mem.WriteFloat(mem.GetAddress("036434E0"), float.Parse(ManualNear3.Text) / 2.5f);
-                    mem.WriteFloat(mem.GetAddress("036434E8"), float.Parse(ManualFar1.Text) / 2.5f);
-                    mem.WriteFloat(mem.GetAddress("036434EC"), float.Parse(ManualFar2.Text) / 2.5f);
-                    mem.WriteFloat(mem.GetAddress("036434F0"), float.Parse(ManualFar3.Text) / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036434D8"), (float)ManualNear1.Value / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036434DC"), (float)ManualNear2.Value / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036434E0"), (float)ManualNear3.Value / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036434E8"), (float)ManualFar1.Value / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036434EC"), (float)ManualFar2.Value / 2.5f);
+                    mem.WriteFloat(mem.GetAddress("036434F0"), (float)ManualFar3.Value / 2.5f);
                 }
             }
         }

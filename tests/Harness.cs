@@ -44,14 +44,17 @@ namespace tests
             Assert.True(shown.Wait(TimeSpan.FromSeconds(60)), "the window did not open");
         }
 
+        /// <summary>Runs work on the window's thread; fails rather than hangs behind a modal dialog.</summary>
         public T Ui<T>(Func<T> work)
         {
-            return (T)Form.Invoke(work);
+            IAsyncResult call = Form.BeginInvoke(work);
+            Assert.True(call.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)), "the window's thread is blocked");
+            return (T)Form.EndInvoke(call);
         }
 
         public void Ui(Action work)
         {
-            Form.Invoke(work);
+            Ui(() => { work(); return 0; });
         }
 
         /// <summary>A private field of the form, such as a control.</summary>
