@@ -45,8 +45,8 @@ namespace console
             }
             else if (all.SelectedTab.Text == "SSAO")
             {
-                all.Size = new Size(425, 197);
-                Size = new Size(433, 237);
+                all.Size = new Size(425, 210);
+                Size = new Size(433, 250);
             }
             else if (all.SelectedTab.Text == "DOF")
             {
@@ -60,8 +60,8 @@ namespace console
             }
             else if (all.SelectedTab.Text == "WEAPON")
             {
-                all.Size = new Size(790, 555);
-                Size = new Size(798, 595);
+                all.Size = new Size(790, 170);
+                Size = new Size(798, 210);
             }
         }
 

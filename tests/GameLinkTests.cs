@@ -61,9 +61,9 @@ namespace tests
                 app.Ui(() => app.Get<TextBox>("cfgBox").Text = "r_fog 1\r\nz_fogStartDist 350\r\nz_fogBaseColor 1.5 2 3");
                 app.Click("sendCfg");
                 game.Expect("cmd: r_fog 1");
-                Assert.Contains("-> 350)", game.Expect("mem 0x036224B8:"));
-                Assert.Contains("-> 1.5)", game.Expect("mem 0x036224D8:"));
-                Assert.Contains("-> 3)", game.Expect("mem 0x036224E0:"));
+                game.Expect("mem 0x036224B8:", "-> 350)");
+                game.Expect("mem 0x036224D8:", "-> 1.5)");
+                game.Expect("mem 0x036224E0:", "-> 3)");
             }
         }
 
@@ -107,7 +107,7 @@ namespace tests
                 game.Expect("cmd: cg_gun_z -0.5");
                 app.Ui(() => app.Get<MetroTrackBar>("fovBar").Value = 100);
                 game.Expect("cmd: cg_fov 100");
-                Assert.Contains("-> 100)", game.Expect("mem 0x02A42F40:"));
+                game.Expect("mem 0x02A42F40:", "-> 100)");
             }
         }
 
@@ -117,10 +117,10 @@ namespace tests
             using (Game game = new Game("t6mp"))
             {
                 app.Ui(() => app.Get<MetroTrackBar>("startBar").Value = 321);
-                Assert.Contains("-> 321)", game.Expect("mem 0x036434B8:"));
+                game.Expect("mem 0x036434B8:", "-> 321)");
                 app.Ui(() => app.Get<Cyotek.Windows.Forms.ColorWheel>("nearColor").Color = Color.FromArgb(250, 0, 125));
-                Assert.Contains("-> 100)", game.Expect("mem 0x036434D8:"));
-                Assert.Contains("-> 50)", game.Expect("mem 0x036434E0:"));
+                game.Expect("mem 0x036434D8:", "-> 100)");
+                game.Expect("mem 0x036434E0:", "-> 50)");
             }
         }
 
@@ -130,9 +130,9 @@ namespace tests
             using (Game game = new Game())
             {
                 app.Ui(() => app.Get<MetroTrackBar>("scaleBar").Value = 61);
-                Assert.Contains("-> 61)", game.Expect("mem 0x02A37660:"));
+                game.Expect("mem 0x02A37660:", "-> 61)");
                 app.Ui(() => app.Get<MetroTrackBar>("biasBarS").Value = 25);
-                Assert.Contains("-> 0.25)", game.Expect("mem 0x02A37720:"));
+                game.Expect("mem 0x02A37720:", "-> 0.25)");
             }
         }
 

@@ -129,16 +129,17 @@ namespace tests
             get { return process.Id; }
         }
 
-        /// <summary>Waits for the next output line that contains text and returns it.</summary>
-        public string Expect(string text, int seconds = 10)
+        /// <summary>Waits for the next output line that contains all the parts and returns it.</summary>
+        public string Expect(params string[] parts)
         {
+            const int seconds = 10;
             Stopwatch clock = Stopwatch.StartNew();
             string line;
-            while (lines.TryTake(out line, TimeSpan.FromSeconds(seconds) - clock.Elapsed))
+            while (clock.Elapsed.TotalSeconds < seconds && lines.TryTake(out line, TimeSpan.FromSeconds(seconds) - clock.Elapsed))
             {
-                if (line.Contains(text)) return line;
+                if (parts.All(line.Contains)) return line;
             }
-            throw new Xunit.Sdk.XunitException("the game did not print \"" + text + "\"");
+            throw new Xunit.Sdk.XunitException("the game did not print \"" + string.Join("...", parts) + "\"");
         }
 
         /// <summary>Forgets what the game has printed so far.</summary>

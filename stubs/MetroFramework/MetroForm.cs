@@ -7,25 +7,23 @@ namespace MetroFramework.Forms
 {
     public class MetroForm : Form
     {
-        private bool resizable = true;
+        private Point dragFrom;
+        private Size sizeFrom;
+        private bool sizing;
+
+        // Borderless, as the window draws its own header: its size is its client size.
+        public MetroForm()
+        {
+            FormBorderStyle = FormBorderStyle.None;
+        }
 
         public enum MetroFormShadowType { Flat }
 
         // Kept for the designer; any window shadow comes from the window manager.
         public MetroFormShadowType ShadowType { get; set; }
 
-        public bool Resizable
-        {
-            get => resizable;
-            set
-            {
-                if (value != resizable)
-                {
-                    resizable = value;
-                    FormBorderStyle = value ? FormBorderStyle.Sizable : FormBorderStyle.FixedSingle;
-                }
-            }
-        }
+        // Lets the user drag the bottom right corner to resize the window.
+        public bool Resizable { get; set; } = true;
 
         // Draws Text in a header band BorderHeight pixels high.
         public bool DisplayHeader { get; set; } = true;
@@ -38,9 +36,38 @@ namespace MetroFramework.Forms
 
         public string LineAlligh { get; set; } = "Top";
 
+        // The layout is in the designer's pixels, made with a smaller default font than Mono's;
+        // rescaling it for the font would push controls out of the fixed window sizes.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+        }
+
+        protected override bool ScaleChildren => false;
+
         public Color GetStyleColor()
         {
             return MetroStyleManager.ColorOf();
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            sizing = Resizable && e.X >= Width - 10 && e.Y >= Height - 10;
+            dragFrom = Cursor.Position;
+            sizeFrom = Size;
+            base.OnMouseDown(e);
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            if (sizing)
+                Size = new Size(sizeFrom.Width + Cursor.Position.X - dragFrom.X, sizeFrom.Height + Cursor.Position.Y - dragFrom.Y);
+            base.OnMouseMove(e);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            sizing = false;
+            base.OnMouseUp(e);
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -16,6 +16,8 @@ namespace MetroFramework.Controls
         public MetroTabControl()
         {
             DrawMode = TabDrawMode.OwnerDrawFixed;
+            // The strip height of the pages the designer laid out.
+            ItemSize = new Size(0, 21);
         }
 
         public MetroName FontWeight

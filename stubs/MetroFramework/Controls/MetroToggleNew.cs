@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace MetroFramework.Controls
 {
-    // A check box drawn as an on/off switch (knob left = off, right = on), then the text.
+    // A check box drawn as an on/off switch (knob left = off, right = on); its text is not shown.
     public class MetroToggleNew : CheckBox
     {
         // Knob fill and outline, as HTML colours such as "#508ef5".
@@ -46,8 +46,11 @@ namespace MetroFramework.Controls
                 g.FillEllipse(brush, knob);
                 g.DrawEllipse(pen, knob);
             }
-            TextRenderer.DrawText(g, Text, Font, new Rectangle(43, 0, Width - 43, Height),
-                Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.VerticalCenter);
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return new Size(47, 23);
         }
     }
 }
