@@ -1044,6 +1044,7 @@ namespace console
                 HomePanel.Visible = true;
                 GoHome.Location = new Point(home2Button.Location.X - 28, 0);
                 bo2nd.Visible = false;
+                bo2nd.ArrowDirection = ArrowDirection.Right;
                 HomePanel.Size = new Size(540, 280);
                 this.Size = new Size(545, 315);
             }

@@ -4,7 +4,6 @@
  * answerer for the modal dialogs the jobs open.
  */
 using System;
-using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -81,6 +80,57 @@ namespace tests
             Ui(() => typeof(Control).GetMethod("OnClick", Members).Invoke(target, new object[] { EventArgs.Empty }));
         }
 
+        /// <summary>
+        /// Clicks a control whose handler opens a modal dialog, lets answer deal with the dialog,
+        /// and waits for the handler to finish.
+        /// </summary>
+        public void ClickThroughDialog(string control, Action<Form> answer)
+        {
+            Control target = Get<Control>(control);
+            IAsyncResult click = Form.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnClick", Members).Invoke(target, new object[] { EventArgs.Empty })));
+            Form dialog = null;
+            Until(() => (dialog = Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal))) != null, "a dialog");
+            Ui(() => answer(dialog));
+            Assert.True(click.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)), "the handler did not finish");
+            Form.EndInvoke(click);
+        }
+
+        /// <summary>A path in the temporary folder that no file has yet.</summary>
+        public static string TempFile(string extension)
+        {
+            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
+        }
+
+        /// <summary>Types a path into a file dialog and presses Open or Save.</summary>
+        public static Action<Form> FileName(string path)
+        {
+            return dialog =>
+            {
+                All(dialog).OfType<ComboBox>().Single(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                All(dialog).OfType<Button>().Single(button => button.Text == "Open" || button.Text == "Save").PerformClick();
+            };
+        }
+
+        /// <summary>Reads a message box's text into message and presses its first button.</summary>
+        public static Action<Form> Message(Action<string> message)
+        {
+            return box =>
+            {
+                message((string)box.GetType().GetField("msgbox_text", Members).GetValue(box));
+                All(box).OfType<Button>().First().PerformClick();
+            };
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandchild in All(child))
+                    yield return grandchild;
+            }
+        }
+
         public static void Until(Func<bool> condition, string what, int seconds = 10)
         {
             Stopwatch clock = Stopwatch.StartNew();
@@ -110,7 +160,7 @@ namespace tests
     public sealed class Game : IDisposable
     {
         private readonly Process process;
-        private readonly BlockingCollection<string> lines = new BlockingCollection<string>();
+        private readonly System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>();
 
         public Game(string build = "t6mp")
         {
@@ -119,7 +169,15 @@ namespace tests
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             process = Process.Start(start);
-            process.OutputDataReceived += (s, e) => { if (e.Data != null) lines.Add(e.Data); };
+            process.OutputDataReceived += (s, e) =>
+            {
+                if (e.Data == null) return;
+                lock (lines)
+                {
+                    lines.Add(e.Data);
+                    Monitor.PulseAll(lines);
+                }
+            };
             process.BeginOutputReadLine();
             Expect(build + " ready");
         }
@@ -129,25 +187,27 @@ namespace tests
             get { return process.Id; }
         }
 
-        /// <summary>Waits for the next output line that contains all the parts and returns it.</summary>
+        /// <summary>
+        /// Waits until the game has printed a line that contains all the parts, takes it out of
+        /// what it printed and returns it.
+        /// </summary>
         public string Expect(params string[] parts)
         {
-            const int seconds = 10;
-            Stopwatch clock = Stopwatch.StartNew();
-            string line;
-            while (clock.Elapsed.TotalSeconds < seconds && lines.TryTake(out line, TimeSpan.FromSeconds(seconds) - clock.Elapsed))
+            DateTime end = DateTime.Now.AddSeconds(10);
+            lock (lines)
             {
-                if (parts.All(line.Contains)) return line;
+                while (true)
+                {
+                    string found = lines.FirstOrDefault(line => parts.All(line.Contains));
+                    if (found != null)
+                    {
+                        lines.Remove(found);
+                        return found;
+                    }
+                    if (DateTime.Now >= end || !Monitor.Wait(lines, end - DateTime.Now))
+                        throw new Xunit.Sdk.XunitException("the game did not print \"" + string.Join("...", parts) + "\"");
+                }
             }
-            throw new Xunit.Sdk.XunitException("the game did not print \"" + string.Join("...", parts) + "\"");
-        }
-
-        /// <summary>Forgets what the game has printed so far.</summary>
-        public void Drain()
-        {
-            Thread.Sleep(150);
-            string line;
-            while (lines.TryTake(out line)) { }
         }
 
         public static void KillAll()
