@@ -26,10 +26,15 @@ namespace tests
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         public BO2 Form;
 
-        public App()
+        public App() : this(true)
         {
-            foreach (string file in StateFiles)
-                File.Delete(Path.Combine(Application.StartupPath, file));
+        }
+
+        /// <summary>Opens the window; fresh leaves no saved state from an earlier run.</summary>
+        internal App(bool fresh)
+        {
+            if (fresh)
+                DeleteState();
             ManualResetEventSlim shown = new ManualResetEventSlim();
             Thread ui = new Thread(() =>
             {
@@ -44,6 +49,12 @@ namespace tests
         }
 
         /// <summary>Runs work on the window's thread; fails rather than hangs behind a modal dialog.</summary>
+        public static void DeleteState()
+        {
+            foreach (string file in StateFiles)
+                File.Delete(Path.Combine(Application.StartupPath, file));
+        }
+
         public T Ui<T>(Func<T> work)
         {
             IAsyncResult call = Form.BeginInvoke(work);
@@ -87,7 +98,13 @@ namespace tests
         public void ClickThroughDialog(string control, Action<Form> answer)
         {
             Control target = Get<Control>(control);
-            IAsyncResult click = Form.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnClick", Members).Invoke(target, new object[] { EventArgs.Empty })));
+            ThroughDialog(() => typeof(Control).GetMethod("OnClick", Members).Invoke(target, new object[] { EventArgs.Empty }), answer);
+        }
+
+        /// <summary>Runs open on the window's thread, answers the modal dialog it opens, and waits for open to return.</summary>
+        public void ThroughDialog(Action open, Action<Form> answer)
+        {
+            IAsyncResult click = Form.BeginInvoke(open);
             Form dialog = null;
             Until(() => (dialog = Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal))) != null, "a dialog");
             Ui(() => answer(dialog));
@@ -111,6 +128,12 @@ namespace tests
             };
         }
 
+        /// <summary>Presses the dialog's button with this text.</summary>
+        public static void Press(Form dialog, string text)
+        {
+            All(dialog).OfType<Button>().Single(button => button.Text == text).PerformClick();
+        }
+
         /// <summary>Reads a message box's text into message and presses its first button.</summary>
         public static Action<Form> Message(Action<string> message)
         {
@@ -121,7 +144,7 @@ namespace tests
             };
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        public static System.Collections.Generic.IEnumerable<Control> All(Control parent)
         {
             foreach (Control child in parent.Controls)
             {
@@ -151,6 +174,7 @@ namespace tests
                 Form.FormClosing -= (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), Form, "BO2_FormClosing");
                 Application.ExitThread();
             });
+            DeleteState();
         }
     }
 
