@@ -581,7 +581,8 @@ namespace console
 			string input2 = "";
 			string text = "";
 			bool flag = false;
-			input = new StreamReader(WebRequest.Create(this.steamLINK).GetResponse().GetResponseStream()).ReadToEnd();
+			using (WebResponse response = WebRequest.Create(this.steamLINK).GetResponse())
+				input = new StreamReader(response.GetResponseStream()).ReadToEnd();
 			// The .* is greedy, so the match runs to the last "\"," on that line. Only the first
 			// digit run in it is kept.
 			foreach (Match match in Regex.Matches(input, "steamid\":\".*\","))

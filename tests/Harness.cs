@@ -88,28 +88,65 @@ namespace tests
         public void Click(string control)
         {
             Control target = Get<Control>(control);
-            Ui(() => typeof(Control).GetMethod("OnClick", Members).Invoke(target, new object[] { EventArgs.Empty }));
+            Ui(() => RaiseClick(target));
+        }
+
+        private static void RaiseClick(Control target)
+        {
+            typeof(Control).GetMethod("OnClick", Members).Invoke(target, new object[] { EventArgs.Empty });
         }
 
         /// <summary>
-        /// Clicks a control whose handler opens a modal dialog, lets answer deal with the dialog,
-        /// and waits for the handler to finish.
+        /// Returns to the home panel with the home button, which restarts the program when
+        /// the home panel is already shown.
         /// </summary>
-        public void ClickThroughDialog(string control, Action<Form> answer)
+        public void Home()
         {
-            Control target = Get<Control>(control);
-            ThroughDialog(() => typeof(Control).GetMethod("OnClick", Members).Invoke(target, new object[] { EventArgs.Empty }), answer);
+            if (Ui(() => Get<Control>("all").Visible || Get<Control>("all2").Visible))
+                Click("GoHome");
         }
 
-        /// <summary>Runs open on the window's thread, answers the modal dialog it opens, and waits for open to return.</summary>
-        public void ThroughDialog(Action open, Action<Form> answer)
+        /// <summary>Opens a page of the home button's menu.</summary>
+        public void OpenFromHomeMenu(string item)
+        {
+            Home();
+            Click("home2Button");
+            Assert.True(Ui(() => Get<ContextMenuStrip>("Pages").Visible));
+            Ui(() => Get<ToolStripMenuItem>(item).PerformClick());
+        }
+
+        /// <summary>
+        /// Clicks a control whose handler opens modal dialogs, answers them in turn, and waits
+        /// for the handler to finish.
+        /// </summary>
+        public void ClickThroughDialog(string control, params Action<Form>[] answers)
+        {
+            Control target = Get<Control>(control);
+            ThroughDialog(() => RaiseClick(target), answers);
+        }
+
+        /// <summary>
+        /// Runs open on the window's thread, answers in turn the modal dialogs it opens, and
+        /// waits for open to return.
+        /// </summary>
+        public void ThroughDialog(Action open, params Action<Form>[] answers)
         {
             IAsyncResult click = Form.BeginInvoke(open);
-            Form dialog = null;
-            Until(() => (dialog = Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal))) != null, "a dialog");
-            Ui(() => answer(dialog));
+            foreach (Action<Form> answer in answers)
+                Answer(answer);
             Assert.True(click.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)), "the handler did not finish");
             Form.EndInvoke(click);
+        }
+
+        private readonly System.Collections.Generic.HashSet<Form> answered = new System.Collections.Generic.HashSet<Form>();
+
+        /// <summary>Waits for the next modal dialog and answers it.</summary>
+        public void Answer(Action<Form> answer)
+        {
+            Form dialog = null;
+            Until(() => (dialog = Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && !answered.Contains(f)))) != null, "a dialog");
+            answered.Add(dialog);
+            Ui(() => answer(dialog));
         }
 
         /// <summary>A path in the temporary folder that no file has yet.</summary>

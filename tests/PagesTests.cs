@@ -24,14 +24,6 @@ namespace tests
             app.Ui(() => app.Get<TabControl>(tabs).SelectedTab = app.Get<TabPage>(page));
         }
 
-        private void OpenFromHomeMenu(string item)
-        {
-            app.Click("GoHome");
-            app.Click("home2Button");
-            Assert.True(app.Ui(() => app.Get<ContextMenuStrip>("Pages").Visible));
-            app.Ui(() => app.Get<ToolStripMenuItem>(item).PerformClick());
-        }
-
         [Fact]
         public void PagesSizeTheWindowAndTheHomeMenuOpensItsPages()
         {
@@ -41,14 +33,14 @@ namespace tests
             SelectPage("all", "dofPage");
             Assert.Equal(new Size(433, 504), app.Ui(() => app.Form.Size));
 
-            OpenFromHomeMenu("dVARSToolStripMenuItem");
+            app.OpenFromHomeMenu("dVARSToolStripMenuItem");
             Assert.True(app.Ui(() => app.Get<Control>("all2").Visible && !app.Get<Control>("all").Visible));
             Assert.Same(app.Get<TabPage>("dvarPage"), app.Ui(() => app.Get<TabControl>("all2").SelectedTab));
             Assert.Equal(new Size(415, 325), app.Ui(() => app.Form.Size));
-            OpenFromHomeMenu("tHATREToolStripMenuItem");
+            app.OpenFromHomeMenu("tHATREToolStripMenuItem");
             Assert.Same(app.Get<TabPage>("theatrePlusPage"), app.Ui(() => app.Get<TabControl>("all2").SelectedTab));
             Assert.True(app.Ui(() => app.Get<Control>("all2").Visible));
-            OpenFromHomeMenu("wEAPONSToolStripMenuItem");
+            app.OpenFromHomeMenu("wEAPONSToolStripMenuItem");
             Assert.Same(app.Get<TabPage>("metroTabPage1"), app.Ui(() => app.Get<TabControl>("all2").SelectedTab));
             Assert.Equal(new Size(440, 380), app.Ui(() => app.Form.Size));
         }

@@ -237,7 +237,7 @@ namespace tests
                     app.Get<Control>("styleLab").Text = MainMenu.stylez = "BRED";
                     app.Get<Control>("fontLab").Text = MainMenu.fontz = "Small";
                 });
-                app.Click("GoHome");
+                app.Home();
             }
         }
 
