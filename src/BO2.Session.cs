@@ -150,16 +150,18 @@ namespace console
         }
 
         /// <summary>
-        /// RestoreSession's worker: the same for the session kept in login.cashe.
+        /// RestoreSession's worker: ab under the names RestoreSession uses.
         /// </summary>
-        class ac
+        class ac : ab
         {
-            public BO2 mn;
-            public string[] newText;
+            public BO2 mn
+            {
+                set { mj = value; }
+            }
 
             public void mp(object state)
             {
-                mn.Invoke((MethodInvoker)delegate { mn.PutBack(newText); });
+                ml(state);
             }
         }
     }

@@ -1,46 +1,20 @@
 // Stand-in for MetroFramework's MetroMinButton: only the members this project uses.
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace MetroFramework.Controls
 {
-    // A "_" in StrColor; clicking it minimises the form.
-    public class MetroMinButton : Control
+    // A "_"; clicking it minimises the form.
+    public class MetroMinButton : CaptionButton
     {
-        private Color strColor = Color.White;
-
-        public MetroMinButton()
+        protected override void Act(Form form)
         {
-            DoubleBuffered = true;
-            ResizeRedraw = true;
-            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            form.WindowState = FormWindowState.Minimized;
         }
 
-        public Color StrColor
+        protected override void DrawGlyph(Graphics g, Pen pen, Rectangle r)
         {
-            get => strColor;
-            set { strColor = value; Invalidate(); }
-        }
-
-        protected override void OnClick(EventArgs e)
-        {
-            base.OnClick(e);
-            Form form = FindForm();
-            if (form != null)
-            {
-                form.WindowState = FormWindowState.Minimized;
-            }
-        }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            Rectangle r = Rectangle.Inflate(ClientRectangle, -Width / 3, -Height / 3);
-            using (Pen pen = new Pen(strColor, 2))
-            {
-                e.Graphics.DrawLine(pen, r.Left, r.Bottom, r.Right, r.Bottom);
-            }
+            g.DrawLine(pen, r.Left, r.Bottom, r.Right, r.Bottom);
         }
     }
 }
