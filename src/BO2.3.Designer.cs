@@ -626,6 +626,7 @@ namespace console
             LoginPanel1.VerticalScrollBarStyle = MetroFramework.MetroScrollBarStyle.Blue;
             LoginPanel1.VerticalScrollBarTheme = MetroFramework.MetroThemeStyle.Dark;
             LoginPanel1.VisibleChanged += new EventHandler(LoginPanel1_VisibleChanged);
+            HomePanel.ContextMenuStrip = HomeExtendedStrip;
             HomePanel.Controls.Add((Control)metroLabel17);
             HomePanel.Controls.Add((Control)bunifuGradientPanel2);
             HomePanel.Controls.Add((Control)bunifuGradientPanel1);

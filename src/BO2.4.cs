@@ -1055,8 +1055,9 @@ namespace console
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            // Hides metroTabPage2 and selects the DVARS page, then bo2nd_Click swaps which tab
-            // control is visible; if all2 was already shown, that swap shows all instead.
+            // Leaves the home panel as the THEATRE tile does, hides metroTabPage2 and selects the
+            // DVARS page, then bo2nd_Click swaps which tab control is visible.
+            GoToBO2_Click(sender, e);
             all2.HideTab(metroTabPage2);
             all2.SelectedTab = dvarPage;
             bo2nd_Click(sender, e);

@@ -485,11 +485,12 @@ namespace console
 		}
 
 		/// <summary>
-		/// Hides the second tab, selects the theatre page, then runs the same handler as the bo2nd
-		/// button.
+		/// Leaves the home panel as the THEATRE tile does, hides the second tab, selects the
+		/// theatre page, then runs the same handler as the bo2nd button.
 		/// </summary>
 		private void tHEATREToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			this.GoToBO2_Click(sender, e);
 			this.all2.HideTab(this.metroTabPage2);
 			this.all2.SelectedTab = this.theatrePlusPage;
 			this.bo2nd_Click(sender, e);

@@ -98,6 +98,7 @@ namespace console
 
         private void weaponToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            GoToBO2_Click(sender, e);
             all2.HideTab(metroTabPage2);
             all2.SelectedTab = metroTabPage1;
             bo2nd_Click(sender, e);

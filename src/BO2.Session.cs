@@ -18,6 +18,7 @@ namespace console
         private void Form1_Load(object sender, EventArgs e)
         {
             ReadSession();
+            FindGame();
             if (File.Exists(Application.StartupPath + "/binds.hk"))
                 BindList.Items.AddRange(File.ReadAllLines(Application.StartupPath + "/binds.hk"));
             if (File.Exists(Application.StartupPath + "/SteamID.txt"))

@@ -91,7 +91,7 @@ namespace console
         /// <summary>
         /// The game's demo folder, beside its executable.
         /// </summary>
-        public const string DemoFolder = "demos";
+        private const string DemoFolder = "demos";
 
         public static string GameDemoFolder()
         {

@@ -227,11 +227,20 @@ namespace console
                     {
                         using (Memory mem = new Memory(procs2[0]))
                         {
-                            // For "t6mp" this branch writes only the scaleBox value, as an
-                            // integer, to the address scaleBox_TextChanged uses. Parsed fog values
-                            // are not written for that process.
-                            IntPtr pscale = mem.GetAddress("02A37660");
-                            mem.WriteFloat(pscale, Convert.ToInt32(scaleBox.Text));
+                            // Same layout as the "t6mpv43" block, at the "t6mp" base address
+                            // that DoFog uses.
+                            mem.WriteFloat(mem.GetAddress("036434B8"), s);
+                            mem.WriteFloat(mem.GetAddress("036434BC"), d);
+                            mem.WriteFloat(mem.GetAddress("036434C4"), h);
+                            mem.WriteFloat(mem.GetAddress("036434C8"), b);
+                            mem.WriteFloat(mem.GetAddress("036434E4"), nint);
+                            mem.WriteFloat(mem.GetAddress("036434F4"), fint);
+                            mem.WriteFloat(mem.GetAddress("036434D8"), nr);
+                            mem.WriteFloat(mem.GetAddress("036434DC"), ng);
+                            mem.WriteFloat(mem.GetAddress("036434E0"), nb);
+                            mem.WriteFloat(mem.GetAddress("036434E8"), fr);
+                            mem.WriteFloat(mem.GetAddress("036434EC"), fg);
+                            mem.WriteFloat(mem.GetAddress("036434F0"), fb);
                         }
                     }
                 }

@@ -31,24 +31,18 @@ namespace console
         public string Encrypt(string text)
         {
             byte[] plain = Encoding.UTF8.GetBytes(text);
-            lock (algorithm)
+            using (ICryptoTransform encryptor = algorithm.CreateEncryptor())
             {
-                using (ICryptoTransform encryptor = algorithm.CreateEncryptor())
-                {
-                    return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
-                }
+                return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
             }
         }
 
         public string Decrypt(string line)
         {
             byte[] cipher = Convert.FromBase64String(line.TrimEnd('\r', '\n'));
-            lock (algorithm)
+            using (ICryptoTransform decryptor = algorithm.CreateDecryptor())
             {
-                using (ICryptoTransform decryptor = algorithm.CreateDecryptor())
-                {
-                    return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
-                }
+                return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
             }
         }
     }

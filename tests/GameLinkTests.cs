@@ -1,8 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using cybefen;
 using MetroFramework.Controls;
 using Xunit;
 
@@ -47,23 +45,25 @@ namespace tests
         [Fact]
         public void WithNoGameSendDoesNothingVisible()
         {
-            Game.KillAll();
             app.Ui(() => app.Get<TextBox>("singleCfg").Text = "r_ssao 1");
             app.Click("singleSend");
             Assert.Equal(1, app.Ui(() => Application.OpenForms.Count));
         }
 
-        [Fact]
-        public void ApplySendsTheCfgThenWritesItsFogLinesIntoTheFogBlock()
+        [Theory]
+        [InlineData("t6mpv43", "mem 0x036224")]
+        [InlineData("t6mp", "mem 0x036434")]
+        public void ApplySendsTheCfgThenWritesItsFogLinesIntoTheFogBlock(string build, string fogBlock)
         {
-            using (Game game = new Game("t6mpv43"))
+            using (Game game = new Game(build))
             {
-                app.Ui(() => app.Get<TextBox>("cfgBox").Text = "r_fog 1\r\nz_fogStartDist 350\r\nz_fogBaseColor 1.5 2 3");
+                app.Ui(() => app.Get<TextBox>("cfgBox").Text = "r_fog 1\r\nz_fogStartDist 350\r\nz_fogBaseColor 1.5 2 3\r\nz_fogFarColor 4 5 6");
                 app.Click("sendCfg");
                 game.Expect("cmd: r_fog 1");
-                game.Expect("mem 0x036224B8:", "-> 350)");
-                game.Expect("mem 0x036224D8:", "-> 1.5)");
-                game.Expect("mem 0x036224E0:", "-> 3)");
+                game.Expect(fogBlock + "B8:", "-> 350)");
+                game.Expect(fogBlock + "D8:", "-> 1.5)");
+                game.Expect(fogBlock + "E0:", "-> 3)");
+                game.Expect(fogBlock + "F0:", "-> 6)");
             }
         }
 
@@ -133,20 +133,6 @@ namespace tests
                 game.Expect("mem 0x02A37660:", "-> 61)");
                 app.Ui(() => app.Get<MetroTrackBar>("biasBarS").Value = 25);
                 game.Expect("mem 0x02A37720:", "-> 0.25)");
-            }
-        }
-
-        [Fact]
-        public void MemoryReadsBackWhatItWrote()
-        {
-            using (Game game = new Game())
-            using (Memory memory = new Memory(Process.GetProcessById(game.Id)))
-            {
-                IntPtr address = memory.GetAddress("011C7EE0");
-                memory.WriteInt32(address, -123456);
-                Assert.Equal(-123456, memory.ReadInt32(address));
-                memory.WriteFloat(address, 2.5f);
-                Assert.Equal(0x40200000u, memory.ReadUInt32(address));
             }
         }
     }

@@ -34,7 +34,10 @@ namespace tests
         internal App(bool fresh)
         {
             if (fresh)
+            {
+                Game.NoneRunning();
                 DeleteState();
+            }
             ManualResetEventSlim shown = new ManualResetEventSlim();
             Thread ui = new Thread(() =>
             {
@@ -48,13 +51,13 @@ namespace tests
             Assert.True(shown.Wait(TimeSpan.FromSeconds(60)), "the window did not open");
         }
 
-        /// <summary>Runs work on the window's thread; fails rather than hangs behind a modal dialog.</summary>
         public static void DeleteState()
         {
             foreach (string file in StateFiles)
                 File.Delete(Path.Combine(Application.StartupPath, file));
         }
 
+        /// <summary>Runs work on the window's thread; fails rather than hangs behind a modal dialog.</summary>
         public T Ui<T>(Func<T> work)
         {
             IAsyncResult call = Form.BeginInvoke(work);
@@ -113,6 +116,19 @@ namespace tests
             Click("home2Button");
             Assert.True(Ui(() => Get<ContextMenuStrip>("Pages").Visible));
             Ui(() => Get<ToolStripMenuItem>(item).PerformClick());
+        }
+
+        /// <summary>
+        /// On the window's thread: right-clicks the home panel as the user would (the context menu
+        /// message a right click sends) and picks an item of the menu that opens.
+        /// </summary>
+        public void FromHomePanelMenu(string item)
+        {
+            Control panel = Get<Control>("HomePanel");
+            System.Windows.Forms.Message rightClick = System.Windows.Forms.Message.Create(panel.Handle, 0x007B, panel.Handle, IntPtr.Zero);
+            typeof(Control).GetMethod("WndProc", Members).Invoke(panel, new object[] { rightClick });
+            Assert.True(Get<ContextMenuStrip>("HomeExtendedStrip").Visible, "the home panel's menu did not open");
+            Get<ToolStripMenuItem>(item).PerformClick();
         }
 
         /// <summary>
@@ -225,7 +241,6 @@ namespace tests
 
         public Game(string build = "t6mp")
         {
-            KillAll();
             ProcessStartInfo start = new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, build));
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
@@ -271,13 +286,12 @@ namespace tests
             }
         }
 
-        public static void KillAll()
+        /// <summary>Stops the run at once when a game that the tests did not start is running.</summary>
+        public static void NoneRunning()
         {
-            foreach (Process old in Process.GetProcessesByName("t6mp").Concat(Process.GetProcessesByName("t6mpv43")))
-            {
-                old.Kill();
-                old.WaitForExit();
-            }
+            Process other = Process.GetProcessesByName("t6mp").Concat(Process.GetProcessesByName("t6mpv43")).FirstOrDefault();
+            if (other != null)
+                throw new InvalidOperationException("A game that the tests did not start is running: " + other.ProcessName + " (process " + other.Id + "). The tests end only the games they start; end it, then run them again.");
         }
 
         public void Dispose()

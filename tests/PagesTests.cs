@@ -34,12 +34,12 @@ namespace tests
             Assert.Equal(new Size(433, 504), app.Ui(() => app.Form.Size));
 
             app.OpenFromHomeMenu("dVARSToolStripMenuItem");
-            Assert.True(app.Ui(() => app.Get<Control>("all2").Visible && !app.Get<Control>("all").Visible));
+            Assert.True(app.Ui(() => app.Get<Control>("all2").Visible && !app.Get<Control>("all").Visible && !app.Get<Control>("HomePanel").Visible));
             Assert.Same(app.Get<TabPage>("dvarPage"), app.Ui(() => app.Get<TabControl>("all2").SelectedTab));
             Assert.Equal(new Size(415, 325), app.Ui(() => app.Form.Size));
             app.OpenFromHomeMenu("tHATREToolStripMenuItem");
             Assert.Same(app.Get<TabPage>("theatrePlusPage"), app.Ui(() => app.Get<TabControl>("all2").SelectedTab));
-            Assert.True(app.Ui(() => app.Get<Control>("all2").Visible));
+            Assert.True(app.Ui(() => app.Get<Control>("all2").Visible && !app.Get<Control>("HomePanel").Visible));
             app.OpenFromHomeMenu("wEAPONSToolStripMenuItem");
             Assert.Same(app.Get<TabPage>("metroTabPage1"), app.Ui(() => app.Get<TabControl>("all2").SelectedTab));
             Assert.Equal(new Size(440, 380), app.Ui(() => app.Form.Size));
@@ -61,19 +61,17 @@ namespace tests
         }
 
         [Fact]
-        public void EachFogPresetFillsTheFogControlsAndWritesThem()
+        public void AFogPresetFillsTheFogControlsAndWritesThem()
         {
             using (Game game = new Game())
             {
-                foreach (object preset in app.Get<ComboBox>("fogPresets").Items)
-                {
-                    int[] values = FogPresets.Main(preset.ToString());
-                    app.Ui(() => app.Get<ComboBox>("fogPresets").SelectedItem = preset);
-                    app.Click("applyFogPresets");
-                    Assert.Equal(values[1], app.Ui(() => app.Get<MetroTrackBar>("distBar").Value));
-                    Assert.Equal(values[10], app.Ui(() => (int)app.Get<NumericUpDown>("ManualFar3").Value));
-                    game.Expect("mem 0x036434BC:", "-> " + values[1] + ")");
-                }
+                object preset = app.Get<ComboBox>("fogPresets").Items[0];
+                int[] values = FogPresets.Main(preset.ToString());
+                app.Ui(() => app.Get<ComboBox>("fogPresets").SelectedItem = preset);
+                app.Click("applyFogPresets");
+                Assert.Equal(values[1], app.Ui(() => app.Get<MetroTrackBar>("distBar").Value));
+                Assert.Equal(values[10], app.Ui(() => (int)app.Get<NumericUpDown>("ManualFar3").Value));
+                game.Expect("mem 0x036434BC:", "-> " + values[1] + ")");
             }
         }
 

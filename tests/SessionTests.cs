@@ -207,7 +207,8 @@ namespace tests
         {
             try
             {
-                app.ClickThroughDialog("HomeSettings", dialog =>
+                app.Home();
+                app.ThroughDialog(() => app.FromHomePanelMenu("sETTINGSToolStripMenuItem2"), dialog =>
                 {
                     ComboBox[] choices = App.All(dialog).OfType<ComboBox>().ToArray();
                     choices[0].SelectedItem = "Light";

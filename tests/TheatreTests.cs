@@ -265,7 +265,7 @@ namespace tests
                 string message = null;
                 app.Answer(App.Message(text => message = text));
                 Assert.Contains("Download Completed", message);
-                string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Functions.DemoFolder);
+                string folder = Functions.GameDemoFolder();
                 Assert.Equal(File.ReadAllBytes(Path.Combine(folder, suggested + ".demo")), File.ReadAllBytes(saved));
 
                 app.ClickThroughDialog("loadDemo", App.FileName(saved), App.Message(text => message = text));

@@ -35,7 +35,7 @@ namespace tests
             using (Game game = new Game())
             {
                 app.Set("DSR50Reload", null);
-                app.Click("GoToBO2");
+                app.OpenFromHomeMenu("wEAPONSToolStripMenuItem");
                 App.Until(() => app.Get<List<IntPtr>>("DSR50Reload") != null, "the scans", 60);
                 Assert.Equal(2, app.Get<List<IntPtr>>("BALFR").Count);
                 Assert.Equal(3, app.Get<List<IntPtr>>("DSRModel").Count);
@@ -84,7 +84,6 @@ namespace tests
         [Fact]
         public void WithNoGameRunningTheWeaponButtonsDoNothing()
         {
-            Game.KillAll();
             app.Ui(() => app.Get<Control>("richTextBox1").Text = "");
             app.Click("removeScope");
             app.Click("chnageAnim");
