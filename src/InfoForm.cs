@@ -23,7 +23,7 @@ namespace console
         {
             Text = "SETTINGS";
             FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             ClientSize = new Size(420, 470);
             BackColor = Color.FromArgb(25, 25, 25);
             ForeColor = Color.White;

@@ -9,6 +9,7 @@ namespace MetroFramework.Controls
 
         public MetroComboBox()
         {
+            DrawMode = DrawMode.OwnerDrawFixed;
             prompt = new PromptLabel(this, SystemInformation.VerticalScrollBarWidth);
             SelectedIndexChanged += (sender, e) => prompt.Sync();
         }
@@ -18,6 +19,18 @@ namespace MetroFramework.Controls
         {
             get => prompt.Text;
             set { prompt.Text = value; prompt.Sync(); }
+        }
+
+        // Draws each item itself, centred in its row: Mono's own drawing leaves out text taller than ItemHeight.
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), Font, e.Bounds, e.ForeColor,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+            }
+            base.OnDrawItem(e);
         }
     }
 }
