@@ -29,13 +29,15 @@ namespace console
     {
 
         /// <summary>
-        /// Parses intensBox.Text with Convert.ToSingle, which uses the current culture, and writes
+        /// Parses intensBox.Text with float.TryParse, which uses the current culture, and writes
         /// that float to the single address 02A37780 in the first matching process. The handler
         /// runs on every edit, so each keystroke that leaves parsable text writes a new value. Text
-        /// that does not parse makes Convert throw before anything is written.
+        /// that does not parse, such as an emptied box, writes nothing.
         /// </summary>
         private void intensBox_TextChanged(object sender, EventArgs e)
         {
+            float parsed;
+            if (!float.TryParse(intensBox.Text, out parsed)) return;
             {
                 Process[] r = Process.GetProcessesByName("t6mpv43");
                 Process[] r2 = Process.GetProcessesByName("t6mp");
@@ -49,7 +51,7 @@ namespace console
                     using (Memory m = new Memory(r[0]))
                     {
                         IntPtr address = m.GetAddress("02A37780");
-                        m.WriteFloat(address, Convert.ToSingle(intensBox.Text));
+                        m.WriteFloat(address, parsed);
 
                     }
                 }
@@ -59,7 +61,7 @@ namespace console
                     using (Memory m = new Memory(r2[0]))
                     {
                         IntPtr address = m.GetAddress("02A37780");
-                        m.WriteFloat(address, Convert.ToSingle(intensBox.Text));
+                        m.WriteFloat(address, parsed);
 
                     }
                 }
@@ -310,7 +312,7 @@ namespace console
             else
             {
                 // mode1 reads the three player boxes with Convert.ToInt32, so only whole numbers
-                // are accepted; a box holding 12.5 makes it throw. The resulting int is passed to
+                // are accepted; while a box holds 12.5 or nothing, the boxes are not written. The resulting int is passed to
                 // WriteFloat. This path writes only the 02A3E200 triple and leaves the two
                 // WriteMemory2 triples holding the -999/999/-999 pattern written above.
                 if (mode1.Checked)
@@ -320,7 +322,7 @@ namespace console
                     {
                         Process[] r = Process.GetProcessesByName("t6mpv43");
                         Process[] r2 = Process.GetProcessesByName("t6mp");
-                        if (r.Length > 0)
+                        if (r.Length > 0 && PlayerColoursAreWhole())
                         {
                             using (Memory m = new Memory(r[0]))
                             {
@@ -333,7 +335,7 @@ namespace console
 
                             }
                         }
-                        else if (r2.Length > 0)
+                        else if (r2.Length > 0 && PlayerColoursAreWhole())
                         {
                             using (Memory m = new Memory(r2[0]))
                             {
@@ -434,9 +436,10 @@ namespace console
 
         /// <summary>
         /// Checks MOD about once per millisecond and sends r_modellimit only when MOD differs from
-        /// oMOD, the last value sent. oMOD is updated right after the send, so each change goes out
-        /// once. The loop never returns, so it needs a thread of its own; run on the UI thread it
-        /// would freeze the form.
+        /// oMOD, the last value sent. oMOD takes MOD just before the send, which sends that copy, so
+        /// each change goes out once and a change made meanwhile goes out on the next pass. The
+        /// loop never returns, so it needs a thread of its own; run on the UI thread it would
+        /// freeze the form.
         /// </summary>
         private void UpdateMOD()
         {
@@ -445,8 +448,8 @@ namespace console
 
                 if (MOD != oMOD)
                 {
-                    Send("r_modellimit " + MOD);
                     oMOD = MOD;
+                    Send("r_modellimit " + oMOD);
                 }
                 Thread.Sleep(1);
             }
@@ -455,8 +458,8 @@ namespace console
         /// <summary>
         /// Uses the same change-detection loop for ten depth-of-field fields, each paired with a
         /// copy of the last value sent. Example: when dofBar1 moves fb from 30 to 40, the next pass
-        /// sees fb != ofb, sends r_Dof_FarBlur 40 and sets ofb to 40. Later passes send nothing
-        /// until fb changes again. Several slider moves made between passes go out as separate
+        /// sees fb != ofb, sets ofb to 40 and sends r_Dof_FarBlur 40 from that copy. Later passes
+        /// send nothing until fb changes again. Several slider moves made between passes go out as separate
         /// commands, in the fixed order below.
         /// </summary>
         private void UpdateDOF()
@@ -467,64 +470,64 @@ namespace console
 
                 if (fb != ofb)
                 {
-                    Send("r_Dof_FarBlur " + fb);
                     ofb = fb;
+                    Send("r_Dof_FarBlur " + ofb);
                 }
 
                 if (fs != ofs)
                 {
-                    Send("r_Dof_FarStart " + fs);
                     ofs = fs;
+                    Send("r_Dof_FarStart " + ofs);
                 }
 
                 if (fe != ofe)
                 {
-                    Send("r_Dof_FarEnd " + fe);
                     ofe = fe;
+                    Send("r_Dof_FarEnd " + ofe);
                 }
 
                 if (nb != onb)
                 {
-                    Send("r_Dof_NearBlur " + nb);
                     onb = nb;
+                    Send("r_Dof_NearBlur " + onb);
                 }
 
                 if (ns != ons)
                 {
-                    Send("r_Dof_NearStart " + ns);
                     ons = ns;
+                    Send("r_Dof_NearStart " + ons);
                 }
 
                 if (ne != one)
                 {
-                    Send("r_Dof_NearEnd " + ne);
                     one = ne;
+                    Send("r_Dof_NearEnd " + one);
                 }
 
                 if (wms != owms)
                 {
-                    Send("r_dof_viewModelStart " + wms);
                     owms = wms;
+                    Send("r_dof_viewModelStart " + owms);
                 }
 
                 if (wme != owme)
                 {
-                    Send("r_dof_viewModelEnd " + wme);
                     owme = wme;
+                    Send("r_dof_viewModelEnd " + owme);
                 }
 
                 if (db != odb)
                 {
                     // db already holds the slider value divided by 100, so this sends fractional
                     // values such as r_dofBias 1.5.
-                    Send("r_dofBias " + db);
                     odb = db;
+                    Send("r_dofBias " + odb);
                 }
 
                 if (dq != odq)
                 {
-                    Send("r_dofHDR " + dq);
                     odq = dq;
+                    Send("r_dofHDR " + odq);
                 }
 
                 // Sleep(1) yields between passes. The real pause follows the system timer
@@ -689,7 +692,7 @@ namespace console
                     Process[] r = Process.GetProcessesByName("t6mpv43");
                     Process[] r2 = Process.GetProcessesByName("t6mp");
 
-                    if (r.Length > 0)
+                    if (r.Length > 0 && PlayerColoursAreWhole())
                     {
                         using (Memory m = new Memory(r[0]))
                         {
@@ -702,7 +705,7 @@ namespace console
 
                         }
                     }
-                    else if (r2.Length > 0)
+                    else if (r2.Length > 0 && PlayerColoursAreWhole())
                     {
                         using (Memory m = new Memory(r2[0]))
                         {
@@ -820,7 +823,7 @@ namespace console
                             Process[] r = Process.GetProcessesByName("t6mpv43");
                             Process[] r2 = Process.GetProcessesByName("t6mp");
 
-                            if (r.Length > 0)
+                            if (r.Length > 0 && PlayerColoursAreWhole())
                             {
                                 using (Memory m = new Memory(r[0]))
                                 {
@@ -833,7 +836,7 @@ namespace console
 
                                 }
                             }
-                            else if (r2.Length > 0)
+                            else if (r2.Length > 0 && PlayerColoursAreWhole())
                             {
                                 using (Memory m = new Memory(r2[0]))
                                 {
@@ -881,11 +884,19 @@ namespace console
         }
 
         /// <summary>
+        /// True when all three player boxes hold the whole numbers that their writes read.
+        /// </summary>
+        private bool PlayerColoursAreWhole()
+        {
+            int value;
+            return int.TryParse(playerR.Text, out value) && int.TryParse(playerG.Text, out value) && int.TryParse(playerB.Text, out value);
+        }
+
+        /// <summary>
         /// Acts only while mode1 is checked, regardless of gsToggle3. It writes all three boxes,
         /// not just red, to the 02A3E200 triple and to both WriteMemory2 triples, so every channel
-        /// matches the boxes after a red change. Each box must hold a whole number. One that does
-        /// not parse makes Convert.ToInt32 throw partway through, after the earlier writes have
-        /// already gone through.
+        /// matches the boxes after a red change. Each box must hold a whole number; while one does
+        /// not, such as an emptied box, nothing is written.
         /// </summary>
         private void playerR_TextChanged(object sender, EventArgs e)
         {
@@ -894,7 +905,7 @@ namespace console
                 Process[] r = Process.GetProcessesByName("t6mpv43");
                 Process[] r2 = Process.GetProcessesByName("t6mp");
 
-                if (r.Length > 0)
+                if (r.Length > 0 && PlayerColoursAreWhole())
                 {
                     using (Memory m = new Memory(r[0]))
                     {
@@ -914,7 +925,7 @@ namespace console
                     WriteMemory2.WriteFloat("t6mpv43", (44294852), Convert.ToInt32(playerG.Text), 4);
                     WriteMemory2.WriteFloat("t6mpv43", (44294856), Convert.ToInt32(playerB.Text), 4);
                 }
-                else if (r2.Length > 0)
+                else if (r2.Length > 0 && PlayerColoursAreWhole())
                 {
                     using (Memory m = new Memory(r2[0]))
                     {
@@ -948,7 +959,7 @@ namespace console
                 Process[] r = Process.GetProcessesByName("t6mpv43");
                 Process[] r2 = Process.GetProcessesByName("t6mp");
 
-                if (r.Length > 0)
+                if (r.Length > 0 && PlayerColoursAreWhole())
                 {
                     using (Memory m = new Memory(r[0]))
                     {
@@ -961,7 +972,7 @@ namespace console
 
                     }
                 }
-                else if (r2.Length > 0)
+                else if (r2.Length > 0 && PlayerColoursAreWhole())
                 {
                     using (Memory m = new Memory(r2[0]))
                     {

@@ -497,11 +497,13 @@ namespace console
             if ((Process.GetProcessesByName("t6mpv43").Length > 0) && (CurRedactedLabel.Text != "Current primary camo:"))
             {
                 // When activeCamoRedacted is checked, the write is handed to timer4 and its
-                // ReloopPr handler instead of being done once here.
+                // ReloopPr handler, held once however often the button is clicked, instead of
+                // being done once here.
                 if (activeCamoRedacted.Checked)
                 {
                     this.timer4.Enabled = true;
                     timer4.Start();
+                    timer4.Tick -= ReloopPr;
                     timer4.Tick += ReloopPr;
 
                 }
@@ -540,6 +542,7 @@ namespace console
                 {
                     this.timer5.Enabled = true;
                     timer5.Start();
+                    timer5.Tick -= ReloopSec;
                     timer5.Tick += ReloopSec;
 
 
@@ -599,6 +602,7 @@ namespace console
             {
                 StreamReader sw = new StreamReader(sfd.OpenFile());
                 string lines = sw.ReadToEnd();
+                sw.Close();
                 string[] Lines = lines.Replace(Environment.NewLine, " ").Split(' ');
                 // Setting en-US makes "." the decimal separator for the parses below, so "1.5"
                 // reads as 1.5 on any system. The UI thread keeps this culture after the handler
@@ -639,9 +643,10 @@ namespace console
             if (result2 == DialogResult.OK)
             {
                 StreamWriter sw2 = new StreamWriter(sfd.OpenFile());
-                // Numbers are formatted with the current culture, so the file reads back correctly
-                // only when that culture uses "." as the decimal separator. LoadSun_Click sets
-                // such a culture.
+                // Setting en-US makes "." the decimal separator of the numbers written, the one
+                // that LoadSun_Click reads, whatever the system's culture.
+                Thread.CurrentThread.CurrentCulture =
+                new System.Globalization.CultureInfo("en-US");
                 sw2.WriteLine(Bright + Environment.NewLine + Xdir + Environment.NewLine + Ydir + Environment.NewLine + Rotation + Environment.NewLine + Temperature + Environment.NewLine +
                     lightIntens + Environment.NewLine + Rcol + Environment.NewLine + Gcol + Environment.NewLine + Bcol);
                 sw2.Close();

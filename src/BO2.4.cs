@@ -115,8 +115,9 @@ namespace console
                 {
                     lines = File.ReadLines(Application.StartupPath + "/login.cashe").ToArray();
                 }
-                // The writer truncates the file, so afterwards it holds exactly the nine encrypted
-                // lines below, in this order.
+                // The writer truncates the file, so afterwards it holds the nine encrypted lines
+                // below, in this order, then the earlier file's lines from the tenth on (the last
+                // session, recent cfgs and idez) as they were.
                 StreamWriter writer = new StreamWriter(Application.StartupPath + "/login.cashe");
                 writer.WriteLine(Crypting.Crypt(logged));
                 writer.WriteLine(Crypting.Crypt(lastID));
@@ -137,6 +138,8 @@ namespace console
                     business = string.Join("", items);
                 }
                 writer.WriteLine(Crypting.Crypt(business));
+                foreach (string kept in lines.Skip(9))
+                    writer.WriteLine(kept);
                 writer.Close();
                 File.WriteAllLines(Application.StartupPath + "/binds.hk", BindList.Items.Cast<string>());
             
@@ -190,10 +193,10 @@ namespace console
              if (BindList.SelectedIndex > -1 && EditBind.Text == "Edit bind")
                 {
                     EditBind.Text = "Save bind";
-                    // Splitting "F5-CFG;" on '-' and ';' gives "F5", "CFG" and a trailing empty
-                    // string, so words[0] is the key and words[1] is the function or the config
-                    // text.
-                    string[] words = BindList.SelectedItem.ToString().Split('-', ';');
+                    // Dropping the closing ';' of "F5-CFG;" and splitting at its first '-' gives "F5"
+                    // and "CFG", so words[0] is the key and words[1] is the function or the config
+                    // text, whole even when it holds a '-' of its own, as in "r_x -1".
+                    string[] words = BindList.SelectedItem.ToString().TrimEnd(';').Split(new[] { '-' }, 2);
                     foreach (string word in words)
                     {
                         // now handle each word
@@ -236,9 +239,8 @@ namespace console
                         // the list; binds.hk is then rewritten in full.
                         int pos1 = BindList.SelectedIndex;
                         BindList.Items.RemoveAt(pos1);
-                        // In this path the FuncBox item text is stored as it stands, so "Current
-                        // CFG" keeps its full name here, unlike in MainBind_Click.
-                        BindList.Items.Insert(pos1, KeyBox.Text + "-" + FuncBox.SelectedItem.ToString() + ";");
+                        // As in MainBind_Click, "Current CFG" is stored under the short name CFG.
+                        BindList.Items.Insert(pos1, KeyBox.Text + "-" + (FuncBox.SelectedItem.ToString() == "Current CFG" ? "CFG" : FuncBox.SelectedItem.ToString()) + ";");
                         StreamWriter writer = new StreamWriter(Application.StartupPath + "/binds.hk");
 
                         for (int i = 0; i < (BindList.Items.Count); i++)
@@ -301,25 +303,24 @@ namespace console
                 FindGame();
                 getDefFog_Click(sender, e);
 
-                // These are chained with else-if, so one call unchecks at most one of these
-                // toggles: the first checked one in this order.
+                // Each checked toggle of these is unchecked, in this order.
                 if (gsToggle1.Checked)
                 {
                     gsToggle1.Checked = false;
                 }
-                else if (gsToggle3.Checked)
+                if (gsToggle3.Checked)
                 {
                     gsToggle3.Checked = false;
                 }
-                else if (zdepthToggle.Checked)
+                if (zdepthToggle.Checked)
                 {
                     zdepthToggle.Checked = false;
                 }
-                else if (removeGunToggle.Checked)
+                if (removeGunToggle.Checked)
                 {
                     removeGunToggle.Checked = false;
                 }
-                else if (removePlayersToggle.Checked)
+                if (removePlayersToggle.Checked)
                 {
                     removePlayersToggle.Checked = false;
                 }
@@ -424,7 +425,8 @@ namespace console
 
             // With stream true, the user picks the target in a save dialog; otherwise the record
             // goes to path. A cancelled dialog leaves streamOne null, so the WriteLine below
-            // throws, the empty catch swallows the exception, and nothing is written.
+            // throws, the catch shows nothing, and nothing is written. Any other failure, such as
+            // a path that can't be written, is shown, and the writer is closed.
             StreamWriter streamOne = null;
             try
             {
@@ -491,8 +493,11 @@ namespace console
                 streamOne.WriteLine(Crypting2.Crypt(cfgBox.Text + "|" + startBox.Text + "|" + distBox.Text + "|" + heightBox.Text + "|" + biasBoxf.Text + "|" + bExpoBox.Text + "|" + fExpoBox.Text + "|" + ManualNear1.Value.ToString() + "|" + ManualNear2.Value.ToString() + "|" + ManualNear3.Value.ToString() + "|" + ManualFar1.Value.ToString() + "|" + ManualFar2.Value.ToString() + "|" + ManualFar3.Value.ToString() + "|" + ssa + "|" + scaleBox.Text + "|" + radBox.Text + "|" + biasBox.Text + "|" + intensBox.Text + "|" + toggleDofString + "|" + dofBar1.Value.ToString() + "|" + dofBar2.Value.ToString() + "|" + dofBar3.Value.ToString() + "|" + dofBar4.Value.ToString() + "|" + dofBar5.Value.ToString() + "|" + dofBar6.Value.ToString() + "|" + dofBar7.Value.ToString() + "|" + dofBar8.Value.ToString() + "|" + dofBar9.Value.ToString() + "|" + dofBar10.Value.ToString() + "|" + skyMat + "|" + brightBar.Value.ToString() + "|" + sunDirX.Value.ToString() + "|" + sunDirY.Value.ToString() + "|" + skyRotBar.Value.ToString() + "|" + skyTempBar.Value.ToString() + "|" + sunIntensBar.Value.ToString() + "|" + sunColor.Color.R.ToString() + "|" + sunColor.Color.G.ToString() + "|" + sunColor.Color.B.ToString() + ""));
                 streamOne.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                if (streamOne != null) streamOne.Dispose();
+                if (streamOne != null || !stream)
+                    MetroFramework.MessageBox.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK);
             }
         }
         private void SaveAll_Click(object sender, EventArgs e)
@@ -526,6 +531,7 @@ namespace console
                 // writes. The resulting array and this form are stored on newTextbox, and its ml
                 // method is started on a new thread.
                 string output = Crypting2.DeCrypt(streamDue.ReadToEnd());
+                streamDue.Close();
                 newTextbox.newText = output.Split('|');
                 Thread ThreadOne = new Thread(new ParameterizedThreadStart(newTextbox.ml));
 
@@ -617,8 +623,8 @@ namespace console
 
 
             // Owner drawing paints every bind's text in the current style colour.
-            Brush itemBrush = new SolidBrush(GetStyleColor());
             if (e.Index < 0) return;
+            Brush itemBrush = new SolidBrush(GetStyleColor());
 
             if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
@@ -636,6 +642,7 @@ namespace console
 
             e.DrawBackground();
             e.Graphics.DrawString(BindList.Items[e.Index].ToString(), e.Font, itemBrush, e.Bounds, StringFormat.GenericDefault);
+            itemBrush.Dispose();
             e.DrawFocusRectangle();
 
         }
@@ -803,8 +810,9 @@ namespace console
         {
             // A drag on mLimitCount changes its value. Mouse down records the parsed value and the
             // cursor X, and isDown lets the move handler act until the mouse leaves the control.
+            // While the box holds no number, such as when emptied, no drag starts.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-            lastValue = float.Parse(mLimitCount.Text);
+            if (!float.TryParse(mLimitCount.Text, out lastValue)) return;
             this.lastXloc = Control.MousePosition.X;
             isDown = true;
         }
@@ -846,7 +854,8 @@ namespace console
         private void mLimitCount_TextChanged(object sender, EventArgs e)
         {
             // Only the exact texts "0" and "1024" are clamped, to "1" and "1023". The reassignment
-            // raises this handler again before MOD is set from the clamped text.
+            // raises this handler again before MOD is set from the clamped text. Text that is no
+            // whole number, such as an emptied box, leaves MOD as it is.
             if (mLimitCount.Text == "1024")
             {
                 mLimitCount.Text = "1023";
@@ -855,7 +864,8 @@ namespace console
             {
                 mLimitCount.Text = "1";
             }
-            MOD = Convert.ToInt32(mLimitCount.Text);
+            int limit;
+            if (int.TryParse(mLimitCount.Text, out limit)) MOD = limit;
         }
 
 
@@ -920,6 +930,7 @@ namespace console
 
             }
             catch { }
+            foreach (Process game in THEATERX64.Concat(THEATERX32)) game.Dispose();
         }
 
         private void enableTick_CheckedChanged(object sender, EventArgs e)

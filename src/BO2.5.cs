@@ -46,6 +46,7 @@ namespace console
 				StreamReader streamReader = new StreamReader(openFileDialog.OpenFile());
 				MetroTextBox textBox = this.cfgBox;
 				textBox.Text = textBox.Text + Environment.NewLine + streamReader.ReadToEnd();
+				streamReader.Close();
 				FileInfo fileInfo = new FileInfo(openFileDialog.FileName);
 				if (this.i < 10)
 				{
@@ -263,10 +264,10 @@ namespace console
 							}
 							if (this.frapsUsing.Checked)
 							{
-								// The stored key name is wrapped in braces for SendKeys. For
-								// example, "F9" is sent as "{F9}". The same press is repeated at
-								// the end point.
-								SendKeys.Send("{" + this.frapsKey.Text + "}");
+								// The stored key name goes to SendKeys as its code. For example,
+								// "F9" is sent as "{F9}" and "F9, Shift" as "+{F9}". The same press
+								// is repeated at the end point.
+								SendKeys.Send(this.FrapsKeyCode());
 							}
 							// Two-pass consistency run. The first pass records with gsToggle1 off.
 							// After timerEnder sets isRecorded1, the second pass turns gsToggle1
@@ -342,7 +343,7 @@ namespace console
 							}
 							if (this.frapsUsing.Checked)
 							{
-								SendKeys.Send("{" + this.frapsKey.Text + "}");
+								SendKeys.Send(this.FrapsKeyCode());
 							}
 							// First end: isRecorded1 becomes true, and since gsToggle1 is off, the
 							// speed write and unpause below run for the second pass. Second end:
@@ -402,9 +403,30 @@ namespace console
 
 		private void frapsKey_KeyDown(object sender, KeyEventArgs e)
 		{
-			// Stores the Keys enum name, such as "F9" or "F9, Shift" with modifiers. This name
-			// later goes between braces for SendKeys.
+			// Stores the Keys enum name, such as "F9" or "F9, Shift" with modifiers. FrapsKeyCode
+			// later turns this name into a SendKeys code.
 			this.frapsKey.Text = e.KeyData.ToString();
+		}
+
+		/// <summary>
+		/// The stored hotkey as a SendKeys code: its modifiers as +, ^ and %, then the key, so
+		/// "F9, Shift" gives "+{F9}", "D1" gives "1" and "Next" gives "{PGDN}".
+		/// </summary>
+		private string FrapsKeyCode()
+		{
+			Keys keys = (Keys)Enum.Parse(typeof(Keys), this.frapsKey.Text);
+			string modifiers = ((keys & Keys.Shift) != 0 ? "+" : "") + ((keys & Keys.Control) != 0 ? "^" : "") + ((keys & Keys.Alt) != 0 ? "%" : "");
+			Keys key = keys & Keys.KeyCode;
+			Dictionary<Keys, string> names = new Dictionary<Keys, string>
+			{
+				{ Keys.Back, "BACKSPACE" }, { Keys.Enter, "ENTER" }, { Keys.Escape, "ESC" }, { Keys.Next, "PGDN" }, { Keys.Prior, "PGUP" },
+				{ Keys.PrintScreen, "PRTSC" }, { Keys.Capital, "CAPSLOCK" }, { Keys.Scroll, "SCROLLLOCK" }, { Keys.Pause, "BREAK" }
+			};
+			if (key >= Keys.A && key <= Keys.Z) return modifiers + key.ToString().ToLower();
+			if (key >= Keys.D0 && key <= Keys.D9) return modifiers + (key - Keys.D0);
+			if (key >= Keys.NumPad0 && key <= Keys.NumPad9) return modifiers + (key - Keys.NumPad0);
+			if (key == Keys.Space) return modifiers + " ";
+			return modifiers + "{" + (names.ContainsKey(key) ? names[key] : key.ToString()) + "}";
 		}
 
 		private void frapsKey_KeyPress(object sender, KeyPressEventArgs e)
@@ -424,7 +446,8 @@ namespace console
 
 		/// <summary>
 		/// Enabling auto mode starts polling and unlocks the clip controls. Disabling it stops
-		/// polling and clears the filled look, but leaves TickStart and TickEnd as they are.
+		/// polling and the start and end timers it hands over to, and clears the filled look, but
+		/// leaves TickStart and TickEnd as they are.
 		/// </summary>
 		private void AutoModeToggle_CheckedChanged(object sender, EventArgs e)
 		{
@@ -440,6 +463,8 @@ namespace console
 			}
 			this.startParser.Enabled = false;
 			this.startParser.Stop();
+			this.timerStarter.Stop();
+			this.timerEnder.Stop();
 			if (this.startClipTime.FillColors)
 			{
 				this.startClipTime.FillColors = false;
@@ -455,8 +480,8 @@ namespace console
 		}
 
 		/// <summary>
-		/// Turning the hotkey option off clears the stored key, so the sends in the timers would
-		/// then send "{}".
+		/// Turning the hotkey option off clears the stored key; the timers send it only while the
+		/// option is on.
 		/// </summary>
 		private void frapsUsing_CheckedChanged(object sender, EventArgs e)
 		{
@@ -654,7 +679,8 @@ namespace console
 		/// <summary>
 		/// Builds steamLINK from the text box and runs GETIDDD. Full links are used as typed. Ten
 		/// or more characters are taken as a profile number. Shorter text is parsed as a number and
-		/// the fixed offset is added.
+		/// the fixed offset is added; shorter text that is no number goes to changePlayer as it
+		/// is.
 		/// </summary>
 		private void getSteamID_Click(object sender, EventArgs e)
 		{
@@ -674,10 +700,10 @@ namespace console
 					this.GETIDDD();
 					return;
 				}
-				if (this.SteamLink.Text.Length <= 9)
+				long number;
+				if (this.SteamLink.Text.Length <= 9 && long.TryParse(this.SteamLink.Text, out number))
 				{
-					// long.Parse throws on non-digit text, and this handler has no catch.
-					this.steamLINK = "http://steamcommunity.com/profiles/" + (long.Parse(this.SteamLink.Text) + 76561197960265728L).ToString();
+					this.steamLINK = "http://steamcommunity.com/profiles/" + (number + 76561197960265728L).ToString();
 					this.GETIDDD();
 					return;
 				}
@@ -694,9 +720,9 @@ namespace console
 					this.AwaitForSteam.Enabled = true;
 					string text = this.FavoritePlayers.Text;
 					Regex regex = new Regex("\\D");
-					// Removes every non-digit from the whole "ID=Name" entry. For example,
-					// "12345=Name" leaves "12345".
-					text = regex.Replace(text, "");
+					// Removes every non-digit from the ID part of the "ID=Name" entry. For example,
+					// "12345=Name2" leaves "12345".
+					text = regex.Replace(text.Split('=')[0], "");
 					this.changePlayer(text);
 					this.steamLINK = "http://steamcommunity.com/profiles/" + (long.Parse(text) + 76561197960265728L).ToString();
 					this.GETIDDD();
@@ -725,8 +751,10 @@ namespace console
 				using (Memory memory2 = new Memory(processesByName2[0]))
 				{
 					IntPtr address = memory2.GetAddress("03051CA8");//mp
-					// The parsed long is cast to int, so only its low 32 bits are written.
-					memory2.WriteInt32(address, (int)long.Parse(ID));
+					// The parsed long is cast to int, so only its low 32 bits are written. An ID
+					// that is no number, such as an emptied box, writes nothing.
+					long number;
+					if (long.TryParse(ID, out number)) memory2.WriteInt32(address, (int)number);
 				}
 			}
 		}
@@ -734,7 +762,7 @@ namespace console
 		private void ID32_TextChanged(object sender, EventArgs e)
 		{
 			// Every edit of ID32 writes to the game immediately, including partial numbers while
-			// typing. Empty or non-numeric text makes long.Parse throw.
+			// typing. Empty or non-numeric text writes nothing.
 			this.changePlayer(this.ID32.Text);
 		}
 
@@ -906,7 +934,7 @@ namespace console
 		}
 
 		/// <summary>
-		/// After showing the error, the exception is rethrown, so it still leaves this handler.
+		/// A demo that can't be put in the game's folder shows the error and goes no further.
 		/// </summary>
 		private void loadDemo_Click(object sender, EventArgs e)
 		{
@@ -922,7 +950,6 @@ namespace console
 				catch (Exception ex)
 				{
 					MetroMessageBox.Show(this, ex.ToString(), "Status:", MessageBoxButtons.OK, MessageBoxIcon.None, 333);
-					throw;
 				}
 			}
 		}

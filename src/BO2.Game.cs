@@ -45,6 +45,9 @@ namespace console
         [DllImport("kernel32.dll")]
         private static extern IntPtr CreateRemoteThread(IntPtr hProcess, IntPtr lpThreadAttributes, uint dwStackSize, IntPtr lpStartAddress, IntPtr lpParameter, uint dwCreationFlags, out IntPtr lpThreadId);
 
+        [DllImport("kernel32.dll")]
+        private static extern bool CloseHandle(IntPtr hObject);
+
         private const uint PROCESS_ALL_ACCESS = 0x1F0FFF;
         // Cbuf_AddText in each build of the game.
         private const int CBUF_ADDTEXT_T6MPV43 = 0x005C6F90;

@@ -72,14 +72,14 @@ namespace console
                     WriteProcessMemory(hProcess, cbuf_addtext_alloc, cbuf_addtext_wrapper, cbuf_addtext_wrapper.Length, out Out);
                     IntPtr thread;
                     // The remote thread starts at the copied wrapper with no parameter. The thread
-                    // handle is not waited on here.
-                    CreateRemoteThread(hProcess, IntPtr.Zero, 0, cbuf_addtext_alloc, IntPtr.Zero, 0, out thread);
-                    // Both blocks are released only when both allocations succeeded. The same
-                    // length is passed for each.
+                    // handle is not waited on here, and is closed at once.
+                    CloseHandle(CreateRemoteThread(hProcess, IntPtr.Zero, 0, cbuf_addtext_alloc, IntPtr.Zero, 0, out thread));
+                    // Both blocks are released only when both allocations succeeded. A release
+                    // frees the whole block and takes the size 0.
                     if (cbuf_addtext_alloc != IntPtr.Zero && commandaddress != IntPtr.Zero)
                     {
-                        VirtualFreeEx(hProcess, cbuf_addtext_alloc, cbuf_addtext_wrapper.Length, FreeType.Release);
-                        VirtualFreeEx(hProcess, commandaddress, cbuf_addtext_wrapper.Length, FreeType.Release);
+                        VirtualFreeEx(hProcess, cbuf_addtext_alloc, 0, FreeType.Release);
+                        VirtualFreeEx(hProcess, commandaddress, 0, FreeType.Release);
                     }
                     cbuf_addtext_alloc = IntPtr.Zero;
                 }
@@ -258,6 +258,7 @@ namespace console
                 // sendCfg_Click.
                 var sr = new StreamReader(fopen.OpenFile());
                 cfgBox.Text = sr.ReadToEnd();
+                sr.Close();
                 var file = new FileInfo(fopen.FileName);
                 // Only the first 10 loads are recorded. After that i stays at 10 and later loads
                 // are not added.
@@ -487,6 +488,7 @@ namespace console
             {
                 StreamReader sr = new StreamReader(fopen.OpenFile());
                 string save = sr.ReadToEnd();
+                sr.Close();
                 // Newlines are turned into spaces before splitting, so each line becomes one
                 // element. The trailing newline from WriteLine leaves an empty element at the end.
                 var values = save.Replace(Environment.NewLine, " ").Split(' ');
@@ -660,6 +662,7 @@ namespace console
             {
                 StreamReader sr = new StreamReader(fopen.OpenFile());
                 string save = sr.ReadToEnd();
+                sr.Close();
                 // Same newline-to-space split as loadFog_Click, so the values are taken by
                 // position 0-3.
                 var values = save.Replace(Environment.NewLine, " ").Split(' ');
@@ -673,10 +676,13 @@ namespace console
         }
         /// <summary>
         /// Writes the SSAO scale to the same address for either process name. The text must hold an
-        /// integer, which is then stored as a float.
+        /// integer, which is then stored as a float; other text, such as an emptied box, writes
+        /// nothing.
         /// </summary>
         private void scaleBox_TextChanged(object sender, EventArgs e)
         {
+            int parsed;
+            if (!int.TryParse(scaleBox.Text, out parsed)) return;
             Process[] procs1 = Process.GetProcessesByName("t6mpv43");
             Process[] procs2 = Process.GetProcessesByName("t6mp");
             if (procs1.Length > 0)
@@ -684,7 +690,7 @@ namespace console
                 using (Memory mem = new Memory(procs1[0]))
                 {
                     IntPtr pscale = mem.GetAddress("02A37660");
-                    mem.WriteFloat(pscale, Convert.ToInt32(scaleBox.Text));
+                    mem.WriteFloat(pscale, parsed);
                 }
             }
             else if (procs2.Length > 0)
@@ -692,7 +698,7 @@ namespace console
                 using (Memory mem = new Memory(procs2[0]))
                 {
                     IntPtr pscale = mem.GetAddress("02A37660");
-                    mem.WriteFloat(pscale, Convert.ToInt32(scaleBox.Text));
+                    mem.WriteFloat(pscale, parsed);
                 }
             }
         }
@@ -716,6 +722,8 @@ namespace console
         /// </summary>
         private void radBox_TextChanged(object sender, EventArgs e)
         {
+            int parsed;
+            if (!int.TryParse(radBox.Text, out parsed)) return;
             Process[] procs1 = Process.GetProcessesByName("t6mpv43");
             Process[] procs2 = Process.GetProcessesByName("t6mp");
             if (procs1.Length > 0)
@@ -723,7 +731,7 @@ namespace console
                 using (Memory mem = new Memory(procs1[0]))
                 {
                     IntPtr prad = mem.GetAddress("02A376C0");
-                    mem.WriteFloat(prad, Convert.ToInt32(radBox.Text));
+                    mem.WriteFloat(prad, parsed);
                 }
             }
             else if (procs2.Length > 0)
@@ -731,7 +739,7 @@ namespace console
                 using (Memory mem = new Memory(procs2[0]))
                 {
                     IntPtr prad = mem.GetAddress("02A376C0");
-                    mem.WriteFloat(prad, Convert.ToInt32(radBox.Text));
+                    mem.WriteFloat(prad, parsed);
                 }
             }
         }
@@ -741,6 +749,8 @@ namespace console
         /// </summary>
         private void biasBox_TextChanged(object sender, EventArgs e)
         {
+            float parsed;
+            if (!float.TryParse(biasBox.Text, out parsed)) return;
             Process[] procs1 = Process.GetProcessesByName("t6mpv43");
             Process[] procs2 = Process.GetProcessesByName("t6mp");
             if (procs1.Length > 0)
@@ -748,7 +758,7 @@ namespace console
                 using (Memory mem = new Memory(procs1[0]))
                 {
                     IntPtr pbias = mem.GetAddress("02A37720");
-                    mem.WriteFloat(pbias, Convert.ToSingle(biasBox.Text));
+                    mem.WriteFloat(pbias, parsed);
                 }
             }
             else if (procs2.Length > 0)
@@ -756,7 +766,7 @@ namespace console
                 using (Memory mem = new Memory(procs2[0]))
                 {
                     IntPtr pbias = mem.GetAddress("02A37720");
-                    mem.WriteFloat(pbias, Convert.ToSingle(biasBox.Text));
+                    mem.WriteFloat(pbias, parsed);
                 }
             }
         }

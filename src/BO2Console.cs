@@ -45,9 +45,11 @@ namespace console
             if (ActiveFov.Checked)
             {
                 // In live mode the work goes to timer3 and its updateFov handler, and nothing is
-                // written to memory here.
+                // written to memory here. The handler is taken off before it is added, so timer3
+                // holds it once however often the bar moves.
                 timer3.Enabled = true;
                 timer3.Start();
+                timer3.Tick -= new EventHandler(this.updateFov);
                 timer3.Tick += new EventHandler(this.updateFov);
             }
             else
@@ -76,15 +78,15 @@ namespace console
         }
 
         /// <summary>
-        /// This flips timer3's current state rather than following ActiveFov.Checked, and does
-        /// nothing when neither multiplayer process is found. Both lookups always run because `|`
+        /// timer3 follows ActiveFov.Checked, and nothing changes when neither multiplayer process
+        /// is found. Both lookups always run because `|`
         /// does not short-circuit.
         /// </summary>
         private void ActiveFov_CheckedChanged(object sender, EventArgs e)
         {
             if (Process.GetProcessesByName("t6mp").Length > 0 | Process.GetProcessesByName("t6mpv43").Length > 0)
             {
-                if (timer3.Enabled)
+                if (!ActiveFov.Checked)
                 {
                     timer3.Enabled = false;
                 }
@@ -135,8 +137,8 @@ namespace console
 
         /// <summary>
         /// This loop never returns, so it has to run off the UI thread. Each pass compares every
-        /// shared field with its o-prefixed copy, sends a command only on a change, then records
-        /// the new value. This keeps an unchanged slider from resending every millisecond.
+        /// shared field with its o-prefixed copy and, only on a change, records the new value and
+        /// sends that copy. This keeps an unchanged slider from resending every millisecond.
         /// </summary>
         private void UpdateSun()
         {
@@ -149,38 +151,38 @@ namespace console
                     // set only on this thread, and only once Bright first changes.
                     System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo("en-US");
                     System.Threading.Thread.CurrentThread.CurrentCulture = ci;
-                    Send("r_sky_intensity_factor0 " + Bright);
                     oBright = Bright;
+                    Send("r_sky_intensity_factor0 " + oBright);
                 }
                 if (Xdir != oXdir)
                 {
                     // Direction is sent as one X/Y pair. Both copies are updated in either branch,
                     // so when X and Y change together the second check finds no difference and the
                     // pair goes out only once.
-                    Send("r_lightTweakSunDirection " + Xdir + " " + Ydir);
                     oXdir = Xdir;
                     oYdir = Ydir;
+                    Send("r_lightTweakSunDirection " + oXdir + " " + oYdir);
                 }
                 if (Ydir != oYdir)
                 {
-                    Send("r_lightTweakSunDirection " + Xdir + " " + Ydir);
                     oXdir = Xdir;
                     oYdir = Ydir;
+                    Send("r_lightTweakSunDirection " + oXdir + " " + oYdir);
                 }
                 if (Rotation != oRotation)
                 {
-                    Send("r_skyRotation " + Rotation);
                     oRotation = Rotation;
+                    Send("r_skyRotation " + oRotation);
                 }
                 if (Temperature != oTemperature)
                 {
-                    Send("r_skyColorTemp " + Temperature);
                     oTemperature = Temperature;
+                    Send("r_skyColorTemp " + oTemperature);
                 }
                 if (lightIntens != olightIntens)
                 {
-                    Send("r_lightTweakSunLight " + lightIntens);
                     olightIntens = lightIntens;
+                    Send("r_lightTweakSunLight " + olightIntens);
                 }
                 Thread.Sleep(1);
             }
@@ -342,38 +344,38 @@ namespace console
             {
                 Title2.Text = "BO2 Console - logged in as " + logged;
                 refresher.Stop();
-                // The else-if chain stops at most one timer: the first enabled one in this order.
+                // Every enabled timer of these is stopped.
                 if (timer1.Enabled)
                 {
                     timer1.Stop();
                     timer1.Enabled = false;
                 }
-                else if (timer2.Enabled)
+                if (timer2.Enabled)
                 {
                     timer2.Stop();
                     timer2.Enabled = false;
                 }
-                else if (timer3.Enabled)
+                if (timer3.Enabled)
                 {
                     timer3.Stop();
                     timer3.Enabled = false;
                 }
-                else if (timer4.Enabled)
+                if (timer4.Enabled)
                 {
                     timer4.Stop();
                     timer4.Enabled = false;
                 }
-                else if (timer5.Enabled)
+                if (timer5.Enabled)
                 {
                     timer5.Stop();
                     timer5.Enabled = false;
                 }
-                else if (weaponTimer.Enabled)
+                if (weaponTimer.Enabled)
                 {
                     weaponTimer.Stop();
                     weaponTimer.Enabled = false;
                 }
-                else if (redWeapTimer.Enabled)
+                if (redWeapTimer.Enabled)
                 {
                     redWeapTimer.Stop();
                     redWeapTimer.Enabled = false;

@@ -62,8 +62,9 @@ namespace console
                     // grey of (127, 127, 127) gives 0.498 on each channel here, unlike
                     // zColor_ColorChanged, which maps that grey to 1.
                     Send("cg_colorScale " + Math.Round(zX, 3) + " " + Math.Round(zY, 3) + " " + Math.Round(zZ, 3));
-                    // The priority change applies to whichever thread runs DoDepth and is never
-                    // restored, so that thread's later work also runs at the lowest priority.
+                    // The priority change applies to whichever thread runs DoDepth, for the memory
+                    // writes below; the thread's own priority comes back after them.
+                    ThreadPriority priority = Thread.CurrentThread.Priority;
                     Thread.CurrentThread.Priority = ThreadPriority.Lowest;
                     if (zV2.Length > 0)
                     {
@@ -133,6 +134,7 @@ namespace console
                             Memory.WriteFloat(zW, 1000);
                         }
                     }
+                    Thread.CurrentThread.Priority = priority;
                     // The stored depth_cfg setting is sent as-is after the memory writes, whether
                     // or not a process was found.
                     Send(Settings.Default.depth_cfg);
@@ -473,6 +475,7 @@ namespace console
                         int check = Memory.ReadInt32(address);
                         string hex2 = Convert.ToString(check, 16);
                         IntPtr test = Marshal.StringToHGlobalUni(hex2);
+                        Marshal.FreeHGlobal(test);
                         // "t6_wpn_sniper_ballista_view" is 27 characters, and Encoding.Default
                         // gives one byte per ASCII character, so the 27 passed to WriteMemory
                         // covers exactly the text. No terminating zero byte is written.
@@ -492,6 +495,7 @@ namespace console
                         int check = Memory.ReadInt32(address);
                         string hex2 = Convert.ToString(check, 16);
                         IntPtr test = Marshal.StringToHGlobalUni(hex2);
+                        Marshal.FreeHGlobal(test);
                         byte[] data = Encoding.Default.GetBytes("t6_wpn_sniper_ballista_view");
                         Memory.WriteMemory(new IntPtr(check), data, 27);
                         richTextBox1.Text = hex2 + Environment.NewLine;
@@ -838,10 +842,11 @@ namespace console
         }
         private void fog2cfg_Click(object sender, EventArgs e)
         {
-            // Appends eight lines built from the boxes as they stand. For example, with
+            // Appends eight lines built from the boxes as they stand, starting on a line of their
+            // own when the box holds text that does not end in a newline. For example, with
             // ManualNear1..3 at 12, one line reads "z_fogBaseColor 12 12 12". The numeric values
             // print through ToString, so 12 prints as "12".
-            cfgBox.Text = (cfgBox.Text + "z_fogStartDist " + startBox.Text + Environment.NewLine + "z_fogFadeDist " + distBox.Text + Environment.NewLine + "z_fogHeight " + heightBox.Text + Environment.NewLine + "z_fogBias " + biasBoxf.Text + Environment.NewLine + "z_fogBaseExposure " + bExpoBox.Text + Environment.NewLine + "z_fogFarExposure " + fExpoBox.Text + Environment.NewLine + "z_fogBaseColor " + ManualNear1.Value + " " + ManualNear2.Value + " " + ManualNear3.Value + Environment.NewLine + "z_fogFarColor " + ManualFar1.Value + " " + ManualFar2.Value + " " + ManualFar3.Value);
+            cfgBox.Text = (cfgBox.Text + (cfgBox.Text.Length == 0 || cfgBox.Text.EndsWith("\n") ? "" : Environment.NewLine) + "z_fogStartDist " + startBox.Text + Environment.NewLine + "z_fogFadeDist " + distBox.Text + Environment.NewLine + "z_fogHeight " + heightBox.Text + Environment.NewLine + "z_fogBias " + biasBoxf.Text + Environment.NewLine + "z_fogBaseExposure " + bExpoBox.Text + Environment.NewLine + "z_fogFarExposure " + fExpoBox.Text + Environment.NewLine + "z_fogBaseColor " + ManualNear1.Value + " " + ManualNear2.Value + " " + ManualNear3.Value + Environment.NewLine + "z_fogFarColor " + ManualFar1.Value + " " + ManualFar2.Value + " " + ManualFar3.Value);
             return;
         }
         private void logButton_Click(object sender, EventArgs e)

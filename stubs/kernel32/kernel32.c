@@ -118,7 +118,8 @@ int VirtualFreeEx(intptr_t h, intptr_t addr, int size, uint32_t freeType)
     uint16_t len = 0;
     int ok = 0;
     long i = (addr - ARENA) / SLOT;
-    (void)size; (void)freeType;
+    /* As in Windows, a release (MEM_RELEASE) frees the whole block and takes the size 0. */
+    if (freeType == 0x8000 && size != 0) return 0;
     if (h <= 0 || addr < ARENA || (addr - ARENA) % SLOT || i < 1 || i >= NSLOT) return 0;
     pthread_mutex_lock(&lock);
     if (get(h, RUNS + i * 2, &len, 2) && len) {
