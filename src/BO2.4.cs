@@ -810,9 +810,8 @@ namespace console
         {
             // A drag on mLimitCount changes its value. Mouse down records the parsed value and the
             // cursor X, and isDown lets the move handler act until the mouse leaves the control.
-            // While the box holds no number, such as when emptied, no drag starts.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-            if (!float.TryParse(mLimitCount.Text, out lastValue)) return;
+            lastValue = float.Parse(mLimitCount.Text);
             this.lastXloc = Control.MousePosition.X;
             isDown = true;
         }
@@ -854,8 +853,7 @@ namespace console
         private void mLimitCount_TextChanged(object sender, EventArgs e)
         {
             // Only the exact texts "0" and "1024" are clamped, to "1" and "1023". The reassignment
-            // raises this handler again before MOD is set from the clamped text. Text that is no
-            // whole number, such as an emptied box, leaves MOD as it is.
+            // raises this handler again before MOD is set from the clamped text.
             if (mLimitCount.Text == "1024")
             {
                 mLimitCount.Text = "1023";
@@ -864,8 +862,7 @@ namespace console
             {
                 mLimitCount.Text = "1";
             }
-            int limit;
-            if (int.TryParse(mLimitCount.Text, out limit)) MOD = limit;
+            MOD = Convert.ToInt32(mLimitCount.Text);
         }
 
 

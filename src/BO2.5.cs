@@ -752,7 +752,7 @@ namespace console
 				{
 					IntPtr address = memory2.GetAddress("03051CA8");//mp
 					// The parsed long is cast to int, so only its low 32 bits are written. An ID
-					// that is no number, such as an emptied box, writes nothing.
+					// that is no number, such as a short link that is no number, writes nothing.
 					long number;
 					if (long.TryParse(ID, out number)) memory2.WriteInt32(address, (int)number);
 				}

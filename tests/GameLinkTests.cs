@@ -125,7 +125,7 @@ namespace tests
         }
 
         [Fact]
-        public void SsaoBarsWriteTheirValues()
+        public void SsaoBarsWriteTheirValuesAndAnEmptiedBoxWritesNothing()
         {
             using (Game game = new Game())
             {
@@ -133,6 +133,9 @@ namespace tests
                 game.Expect("mem 0x02A37660:", "-> 61)");
                 app.Ui(() => app.Get<MetroTrackBar>("biasBarS").Value = 25);
                 game.Expect("mem 0x02A37720:", "-> 0.25)");
+                app.Ui(() => app.Get<Control>("intensBox").Text = "");
+                app.Ui(() => app.Get<Control>("intensBox").Text = "0.7");
+                game.Expect("mem 0x02A37780:", "-> 0.7)");
             }
         }
     }

@@ -72,6 +72,13 @@ namespace tests
                 Assert.Equal(values[1], app.Ui(() => app.Get<MetroTrackBar>("distBar").Value));
                 Assert.Equal(values[10], app.Ui(() => (int)app.Get<NumericUpDown>("ManualFar3").Value));
                 game.Expect("mem 0x036434BC:", "-> " + values[1] + ")");
+                app.Ui(() => app.Get<Control>("cfgBox").Text = "r_ssao 1");
+                app.Click("fog2cfg");
+                app.Click("fog2cfg");
+                string[] lines = app.Ui(() => app.Get<Control>("cfgBox").Text).Split('\n');
+                Assert.Equal(17, lines.Length);
+                Assert.Equal("r_ssao 1", lines[0].TrimEnd('\r'));
+                Assert.StartsWith("z_fogStartDist ", lines[9]);
             }
         }
 
@@ -110,7 +117,11 @@ namespace tests
                 app.Ui(() => app.Get<Cyotek.Windows.Forms.ColorWheel>("sunColor").Color = Color.FromArgb(255, 0, 0));
                 game.Expect("cmd: r_lightTweakSunColor 1 0 0");
 
-                app.ClickThroughDialog("SaveSun", App.FileName(file));
+                app.ThroughDialog(() =>
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                    typeof(BO2).GetMethod("SaveSun_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(app.Form, new object[] { null, EventArgs.Empty });
+                }, App.FileName(file));
                 app.Ui(() => app.Get<MetroTrackBar>("brightBar").Value = 10);
                 app.Ui(() => app.Get<MetroKnob>("sunDirX").Value = 0);
                 app.ClickThroughDialog("LoadSun", App.FileName(file));
@@ -153,6 +164,9 @@ namespace tests
                 game.Expect("mem 0x02A3E204:", "-> 50)");
                 app.Ui(() => app.Get<MetroTrackBar>("playerBbar").Value = 25);
                 game.Expect("mem 0x02A3E208:", "-> 25)");
+                app.Ui(() => app.Get<Control>("playerR").Text = "");
+                app.Ui(() => app.Get<Control>("playerR").Text = "7");
+                game.Expect("mem 0x02A3E200:", "-> 7)");
                 app.Ui(() => app.Get<RadioButton>("mode2").Checked = true);
                 game.Expect("mem 0x02A3E200:", "-> 1e+07)");
                 game.Expect("cmd: " + Settings.Default.AlphaCFGOn);
@@ -202,9 +216,12 @@ namespace tests
                 game.Expect("cmd: r_modellimit 1021");
 
                 app.Ui(() => app.Get<CheckBox>("ActiveFov").Checked = true);
+                app.Ui(() => app.Get<MetroTrackBar>("fovBar").Value = 110);
                 app.Ui(() => app.Get<MetroTrackBar>("fovBar").Value = 120);
                 game.Expect("cmd: cg_fov 120");
                 game.Expect("mem 0x02A42F40:", "-> 120)");
+                EventHandler tick = (EventHandler)typeof(Timer).GetField("Tick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(app.Get<Timer>("timer3"));
+                Assert.Single(tick.GetInvocationList());
                 app.Ui(() => app.Get<CheckBox>("ActiveFov").Checked = false);
             }
         }

@@ -83,14 +83,16 @@ namespace tests
                 "set:KeyBox.Text=F5", "set:FuncBox.SelectedIndex=0", "click:MainBind",
                 "set:KeyBox.Text=F6", "set:FuncBox.SelectedIndex=1", "click:MainBind",
                 "set:BindList.SelectedIndex=0", "click:EditBind", "set:KeyCFGBox.Text=r_ssao 1", "click:EditBind",
-                "set:KeyBox.Text=F7", "set:KeyCFGBox.Text=cg_fov 80", "click:MainBind",
+                "set:KeyBox.Text=F7", "set:KeyCFGBox.Text=cg_gun_x -1", "click:MainBind",
                 "set:BindList.SelectedIndex=1", "click:DeleteBind",
+                "set:BindList.SelectedIndex=1", "click:EditBind", "get:KeyCFGBox.Text", "click:EditBind",
                 "get:BindList.Items", "close");
-            Assert.Equal("F5-r_ssao 1;|F7-cg_fov 80;", shown["BindList.Items"]);
-            Assert.Equal(new[] { "F5-r_ssao 1;", "F7-cg_fov 80;" }, File.ReadAllLines(State("binds.hk")));
-            Assert.Equal("F5-r_ssao 1;F7-cg_fov 80;", Crypting.DeCrypt(Cache()[8]));
+            Assert.Equal("cg_gun_x -1", shown["KeyCFGBox.Text"]);
+            Assert.Equal("F5-r_ssao 1;|F7-cg_gun_x -1;", shown["BindList.Items"]);
+            Assert.Equal(new[] { "F5-r_ssao 1;", "F7-cg_gun_x -1;" }, File.ReadAllLines(State("binds.hk")));
+            Assert.Equal("F5-r_ssao 1;F7-cg_gun_x -1;", Crypting.DeCrypt(Cache()[8]));
 
-            Assert.Equal("F5-r_ssao 1;|F7-cg_fov 80;", Driver.Run("get:BindList.Items")["BindList.Items"]);
+            Assert.Equal("F5-r_ssao 1;|F7-cg_gun_x -1;", Driver.Run("get:BindList.Items")["BindList.Items"]);
         }
 
         [Fact]
@@ -137,7 +139,7 @@ namespace tests
         {
             FreshState();
             Driver.Run("set:cfgBox.Text=r_ssao 1", "set:dofBar3.Value=5000", "set:ManualNear1.Value=11", "set:toggleDof.Checked=True", "close");
-            var shown = Driver.Run("click:RestoreSession", "sleep:1000", "get:cfgBox.Text", "get:dofBar3.Value", "get:ManualNear1.Value", "get:toggleDof.Checked");
+            var shown = Driver.Run("set:KeyBox.Text=F5", "set:FuncBox.SelectedIndex=0", "click:MainBind", "click:RestoreSession", "sleep:1000", "get:cfgBox.Text", "get:dofBar3.Value", "get:ManualNear1.Value", "get:toggleDof.Checked");
             Assert.Equal("r_ssao 1", shown["cfgBox.Text"]);
             Assert.Equal("5000", shown["dofBar3.Value"]);
             Assert.Equal("11", shown["ManualNear1.Value"]);

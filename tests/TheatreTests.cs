@@ -126,6 +126,11 @@ namespace tests
 
                 Write(game, DemoTick, 0);
                 game.Expect("cmd: timescale 9");
+                app.Ui(() => Control<CheckBox>("AutoModeToggle").Checked = false);
+                Assert.False(app.Ui(() => app.Get<System.Windows.Forms.Timer>("timerStarter").Enabled));
+                app.Ui(() => Control<CheckBox>("AutoModeToggle").Checked = true);
+                Write(game, DemoTick, 0);
+                game.Expect("cmd: timescale 9");
                 game.Expect("cmd: r_auto 1");
                 game.Expect("cmd: " + Settings.Default.green_screen_on);
                 game.Expect("cmd: " + Settings.Default.green_screen_off);
@@ -146,8 +151,9 @@ namespace tests
                 StartAutoMode();
                 app.Ui(() =>
                 {
-                    Control<Control>("frapsKey").Text = "F9";
                     Control<CheckBox>("recordConsis").Checked = true;
+                    app.Form.GetType().GetMethod("frapsKey_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(app.Form, new object[] { Control<Control>("frapsKey"), new KeyEventArgs(Keys.F9 | Keys.Shift) });
                     Control<CheckBox>("regConsis").Checked = true;
                     Control<CheckBox>("greenConsis").Checked = true;
                 });
@@ -209,6 +215,8 @@ namespace tests
                 Assert.True(app.Ui(() => Control<Control>("SteamDataPanel").Visible && !Control<Control>("AwaitForSteam").Visible));
                 game.Expect("mem 0x03051CA8:", "-> 0x025E4C01");
 
+                app.Ui(() => Control<Control>("SteamLink").Text = "fan");
+                app.Click("getSteamID");
                 app.Ui(() => Control<Control>("SteamLink").Text = "52079950");
                 app.Click("getSteamID");
                 Assert.Equal("Theatre Fan", app.Ui(() => Control<Control>("profName").Text));
@@ -218,7 +226,7 @@ namespace tests
                 app.Ui(() =>
                 {
                     Control<Control>("SteamLink").Text = "";
-                    Control<ComboBox>("FavoritePlayers").Text = "52079950=Theatre Fan";
+                    Control<ComboBox>("FavoritePlayers").Text = "52079950=Theatre Fan 2";
                     Control<Control>("ID32").Text = "1";
                 });
                 app.Click("getSteamID");
@@ -249,11 +257,12 @@ namespace tests
         }
 
         [Fact]
-        public void SaveDemoFetchesTheGamesDemoAndLoadDemoPutsOneInItsFolder()
+        public void SaveDemoFetchesTheGamesDemoAndLoadDemoPutsOneInItsFolderOrSaysWhyNot()
         {
+            string saved = App.TempFile(".demo");
+            string message = null;
             using (Game game = new Game("t6mp"))
             {
-                string saved = App.TempFile(".demo");
                 string suggested = null;
                 app.ClickThroughDialog("saveDemo", dialog =>
                 {
@@ -262,7 +271,6 @@ namespace tests
                 });
                 Assert.StartsWith("demo_nuketown_tdm_", suggested);
                 Assert.Equal(40, suggested.Length);
-                string message = null;
                 app.Answer(App.Message(text => message = text));
                 Assert.Contains("Download Completed", message);
                 string folder = Functions.GameDemoFolder();
@@ -272,6 +280,8 @@ namespace tests
                 Assert.Equal("Successfully loaded demo", message);
                 Assert.True(File.Exists(Path.Combine(folder, Path.GetFileName(saved))));
             }
+            app.ClickThroughDialog("loadDemo", App.FileName(saved), App.Message(text => message = text));
+            Assert.Contains("Exception", message);
         }
     }
 }
