@@ -430,6 +430,11 @@ namespace console
         ///ZFOG
         private void DoFog()
         {
+            // While a box holds no number, such as when it is emptied, nothing is written.
+            int whole;
+            float number;
+            if (!int.TryParse(startBox.Text, out whole) || !int.TryParse(distBox.Text, out whole) || !int.TryParse(heightBox.Text, out whole) || !int.TryParse(biasBoxf.Text, out whole)
+                || !float.TryParse(bExpoBox.Text, out number) || !float.TryParse(fExpoBox.Text, out number)) return;
             Process[] procs1 = Process.GetProcessesByName("t6mpv43");
             Process[] procs2 = Process.GetProcessesByName("t6mp");
             if (procs1.Length > 0)
@@ -439,7 +444,7 @@ namespace console
                 using (Memory mem = new Memory(procs1[0]))
                 {
                     // start, dist, height and bias are parsed with Convert.ToInt32, so these boxes
-                    // must hold whole numbers. A value such as "1.5" throws FormatException.
+                    // must hold whole numbers; the check above leaves out a value such as "1.5".
                     mem.WriteFloat(mem.GetAddress("036224B8"), Convert.ToInt32(startBox.Text));
                     mem.WriteFloat(mem.GetAddress("036224BC"), Convert.ToInt32(distBox.Text));
                     mem.WriteFloat(mem.GetAddress("036224C4"), Convert.ToInt32(heightBox.Text));
@@ -579,14 +584,11 @@ namespace console
         //Save fog
         private void saveFog_Click(object sender, EventArgs e)
         {
-            // Values are read from the text boxes, so a box holding text that is not a number
-            // throws here before the dialog opens.
-            var dist = float.Parse(distBox.Text);
-            var start = float.Parse(startBox.Text);
-            var height = float.Parse(heightBox.Text);
-            var bias = float.Parse(biasBoxf.Text);
-            var bexpo = float.Parse(bExpoBox.Text);
-            var fexpo = float.Parse(fExpoBox.Text);
+            // Values are read from the text boxes, so while a box holds text that is not a number,
+            // such as when it is emptied, nothing is saved and no dialog opens.
+            float dist, start, height, bias, bexpo, fexpo;
+            if (!float.TryParse(distBox.Text, out dist) || !float.TryParse(startBox.Text, out start) || !float.TryParse(heightBox.Text, out height)
+                || !float.TryParse(biasBoxf.Text, out bias) || !float.TryParse(bExpoBox.Text, out bexpo) || !float.TryParse(fExpoBox.Text, out fexpo)) return;
             var farColorR = ManualFar1.Value;
             var farColorG = ManualFar2.Value;
             var farColorB = ManualFar3.Value;

@@ -112,12 +112,16 @@ namespace tests
         }
 
         [Fact]
-        public void FogControlsWriteTheFogBlockOfTheRunningBuild()
+        public void FogControlsWriteTheFogBlockOfTheRunningBuildAndAnEmptiedBoxWritesNothing()
         {
             using (Game game = new Game("t6mp"))
             {
                 app.Ui(() => app.Get<MetroTrackBar>("startBar").Value = 321);
                 game.Expect("mem 0x036434B8:", "-> 321)");
+                app.Ui(() => app.Get<Control>("startBox").Text = "");
+                app.Click("saveFog");
+                app.Ui(() => app.Get<Control>("startBox").Text = "322");
+                game.Expect("mem 0x036434B8:", "-> 322)");
                 app.Ui(() => app.Get<Cyotek.Windows.Forms.ColorWheel>("nearColor").Color = Color.FromArgb(250, 0, 125));
                 game.Expect("mem 0x036434D8:", "-> 100)");
                 game.Expect("mem 0x036434E0:", "-> 50)");
