@@ -312,8 +312,8 @@ namespace console
             else
             {
                 // mode1 reads the three player boxes with Convert.ToInt32, so only whole numbers
-                // are accepted; while a box holds 12.5 or nothing, the boxes are not written. The resulting int is passed to
-                // WriteFloat. This path writes only the 02A3E200 triple and leaves the two
+                // are accepted; while a box holds 12.5 or nothing, the boxes are not written. The
+                // resulting int is passed to WriteFloat. This path writes only the 02A3E200 triple and leaves the two
                 // WriteMemory2 triples holding the -999/999/-999 pattern written above.
                 if (mode1.Checked)
                 {
@@ -459,8 +459,8 @@ namespace console
         /// Uses the same change-detection loop for ten depth-of-field fields, each paired with a
         /// copy of the last value sent. Example: when dofBar1 moves fb from 30 to 40, the next pass
         /// sees fb != ofb, sets ofb to 40 and sends r_Dof_FarBlur 40 from that copy. Later passes
-        /// send nothing until fb changes again. Several slider moves made between passes go out as separate
-        /// commands, in the fixed order below.
+        /// send nothing until fb changes again. Several slider moves made between passes go out as
+        /// separate commands, in the fixed order below.
         /// </summary>
         private void UpdateDOF()
         {

@@ -193,9 +193,9 @@ namespace console
              if (BindList.SelectedIndex > -1 && EditBind.Text == "Edit bind")
                 {
                     EditBind.Text = "Save bind";
-                    // Dropping the closing ';' of "F5-CFG;" and splitting at its first '-' gives "F5"
-                    // and "CFG", so words[0] is the key and words[1] is the function or the config
-                    // text, whole even when it holds a '-' of its own, as in "r_x -1".
+                    // Dropping the closing ';' of "F5-CFG;" and splitting at the first '-' gives
+                    // "F5" and "CFG", so words[0] is the key and words[1] is the function or the
+                    // config text, whole even when it holds a '-' of its own, as in "r_x -1".
                     string[] words = BindList.SelectedItem.ToString().TrimEnd(';').Split(new[] { '-' }, 2);
                     foreach (string word in words)
                     {
