@@ -1,4 +1,4 @@
-using ns1;
+using Bunifu.Framework.UI;
 using MetroFramework.Controls;
 using MetroFramework.Drawing;
 using MetroFramework.Forms;

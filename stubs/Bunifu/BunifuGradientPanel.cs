@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-namespace ns1
+namespace Bunifu.Framework.UI
 {
     // A panel whose background blends its four corner colours, unless it has a BackgroundImage.
     public class BunifuGradientPanel : Panel

@@ -3,7 +3,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace ns1
+namespace Bunifu.Framework.UI
 {
     // A picture drawn Zoom pixels smaller than the control, growing to full size and showing
     // ImageActive (if set) while hovered. The image always keeps its aspect ratio, as with

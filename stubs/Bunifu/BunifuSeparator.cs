@@ -3,7 +3,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace ns1
+namespace Bunifu.Framework.UI
 {
     // A line through the middle of the control, horizontal or vertical.
     public class BunifuSeparator : Control
