@@ -90,30 +90,30 @@ namespace console
             #region bind
             // Bind entries are concatenated with no separator, so entries "ab" and "c" are written
             // as "abc". An empty list is written as the word none rather than as an empty line.
-            string[] aa = new string[BindList.Items.Count];
-            string a = "";
+            string[] binds = new string[BindList.Items.Count];
+            string joinedBinds = "";
 
-            if (aa.Length != 0)
+            if (binds.Length != 0)
             {
                 for (int i = 0; i < BindList.Items.Count; i++)
                 {
-                    aa[i] = BindList.Items[i].ToString();
+                    binds[i] = BindList.Items[i].ToString();
                     // Join runs on every pass over the partly filled array, and null slots add
                     // nothing, so only the value after the last pass is used.
-                    a = string.Join("", aa);
+                    joinedBinds = string.Join("", binds);
 
                 }
 
             }
             else
             {
-                a = "none";
+                joinedBinds = "none";
             }
 
             // Each Sleep only pauses the UI thread for about 10 ms and has no effect on the file
             // content.
             Thread.Sleep(10);
-            sw.WriteLine(Crypting.Crypt(a));
+            sw.WriteLine(Crypting.Crypt(joinedBinds));
             #endregion
 
             #region parametrs
@@ -173,12 +173,12 @@ namespace console
             // trailing separator, and an empty list gives none.
             string sayings = "none";
             
-            if (words.Count != 0)
+            if (recentCfgs.Count != 0)
             {
                 sayings = "";
-                for (int i11 = 0; i11 < words.ToArray().Length; i11++)
+                for (int i = 0; i < recentCfgs.ToArray().Length; i++)
                 {
-                    sayings += words.ToArray()[i11]+"|";
+                    sayings += recentCfgs.ToArray()[i]+"|";
                     
                 }
                 
@@ -252,7 +252,7 @@ namespace console
             if (Process.GetProcessesByName("t6mpv43").Length > 0)
             {
                 // When several processes share the name, only the first one returned is used.
-                Process[] potat = Process.GetProcessesByName("t6mpv43");
+                Process[] game = Process.GetProcessesByName("t6mpv43");
 
 
                 // Each branch repeats the same steps, and only the address pair differs.
@@ -260,7 +260,7 @@ namespace console
                 {
                     // The using block disposes the Memory object at the end of the branch, so only
                     // the addresses and the values read outlive it.
-                    using (amyst.Memory m = new amyst.Memory(potat[0]))
+                    using (amyst.Memory m = new amyst.Memory(game[0]))
                     {
 
                         IntPtr p = m.GetAddress("030FE6BC");
@@ -276,7 +276,7 @@ namespace console
 
                     if (botNumCamo.SelectedIndex == 1)
                     {
-                        using (amyst.Memory m = new amyst.Memory(potat[0]))
+                        using (amyst.Memory m = new amyst.Memory(game[0]))
                         {
 
                             IntPtr p = m.GetAddress("03101054");
@@ -292,7 +292,7 @@ namespace console
 
                         if (botNumCamo.SelectedIndex == 2)
                         {
-                            using (amyst.Memory m = new amyst.Memory(potat[0]))
+                            using (amyst.Memory m = new amyst.Memory(game[0]))
                             {
 
                                 IntPtr p = m.GetAddress("03103A5C");
@@ -308,7 +308,7 @@ namespace console
 
                             if (botNumCamo.SelectedIndex == 3)
                             {
-                                using (amyst.Memory m = new amyst.Memory(potat[0]))
+                                using (amyst.Memory m = new amyst.Memory(game[0]))
                                 {
 
                                     IntPtr p = m.GetAddress("03106464");
@@ -324,7 +324,7 @@ namespace console
 
                                 if (botNumCamo.SelectedIndex == 4)
                                 {
-                                    using (amyst.Memory m = new amyst.Memory(potat[0]))
+                                    using (amyst.Memory m = new amyst.Memory(game[0]))
                                     {
 
                                         IntPtr p = m.GetAddress("03108E6C");
@@ -340,7 +340,7 @@ namespace console
 
                                     if (botNumCamo.SelectedIndex == 5)
                                     {
-                                        using (amyst.Memory m = new amyst.Memory(potat[0]))
+                                        using (amyst.Memory m = new amyst.Memory(game[0]))
                                         {
 
                                             IntPtr p = m.GetAddress("0310B874");
@@ -356,7 +356,7 @@ namespace console
 
                                         if (botNumCamo.SelectedIndex == 6)
                                         {
-                                            using (amyst.Memory m = new amyst.Memory(potat[0]))
+                                            using (amyst.Memory m = new amyst.Memory(game[0]))
                                             {
 
                                                 IntPtr p = m.GetAddress("0310E27C");
@@ -372,7 +372,7 @@ namespace console
 
                                             if (botNumCamo.SelectedIndex == 7)
                                             {
-                                                using (amyst.Memory m = new amyst.Memory(potat[0]))
+                                                using (amyst.Memory m = new amyst.Memory(game[0]))
                                                 {
 
                                                     IntPtr p = m.GetAddress("03110C84");
@@ -388,7 +388,7 @@ namespace console
 
                                                 if (botNumCamo.SelectedIndex == 8)
                                                 {
-                                                    using (amyst.Memory m = new amyst.Memory(potat[0]))
+                                                    using (amyst.Memory m = new amyst.Memory(game[0]))
                                                     {
 
                                                         IntPtr p = m.GetAddress("0311368C");
@@ -404,7 +404,7 @@ namespace console
 
                                                     if (botNumCamo.SelectedIndex == 9)
                                                     {
-                                                        using (amyst.Memory m = new amyst.Memory(potat[0]))
+                                                        using (amyst.Memory m = new amyst.Memory(game[0]))
                                                         {
 
                                                             IntPtr p = m.GetAddress("03116094");
@@ -420,7 +420,7 @@ namespace console
 
                                                         if (botNumCamo.SelectedIndex == 10)
                                                         {
-                                                            using (amyst.Memory m = new amyst.Memory(potat[0]))
+                                                            using (amyst.Memory m = new amyst.Memory(game[0]))
                                                             {
 
                                                                 IntPtr p = m.GetAddress("03118A9C");
@@ -436,7 +436,7 @@ namespace console
 
                                                             if (botNumCamo.SelectedIndex == 11)
                                                             {
-                                                                using (amyst.Memory m = new amyst.Memory(potat[0]))
+                                                                using (amyst.Memory m = new amyst.Memory(game[0]))
                                                                 {
 
                                                                     IntPtr p = m.GetAddress("0311B4A4");
@@ -581,8 +581,8 @@ namespace console
         private void metroMinButton1_Click(object sender, EventArgs e)
         {
 
-            Form A = new LogIn();
-            A.Hide();
+            Form logIn = new LogIn();
+            logIn.Hide();
         }
 
         /// <summary>
@@ -787,9 +787,9 @@ namespace console
 
                     }
                     FindGame();
-                    Thread LAG2 = new Thread(DoNormal);
-                    LAG2.IsBackground = true;
-                    LAG2.Start();
+                    Thread normalThread = new Thread(DoNormal);
+                    normalThread.IsBackground = true;
+                    normalThread.Start();
                 }
 
 

@@ -128,16 +128,16 @@ namespace console
                 writer.WriteLine(Crypting.Crypt(MainMenu.rez));
                 writer.WriteLine(Crypting.Crypt(MainMenu.save));
                 string[] items = new string[BindList.Items.Count];
-                string business = "";
+                string joinedBinds = "";
                 // Joins every entry with no separator and relies on each one ending in ';', e.g.
-                // "F1-CFG;" and "F2-abc;" become "F1-CFG;F2-abc;"; with an empty list, business
+                // "F1-CFG;" and "F2-abc;" become "F1-CFG;F2-abc;"; with an empty list, joinedBinds
                 // stays an empty string.
                 for (int i = 0; i < (BindList.Items.Count); i++)
                 {
                     items[i] = BindList.Items[i].ToString();
-                    business = string.Join("", items);
+                    joinedBinds = string.Join("", items);
                 }
-                writer.WriteLine(Crypting.Crypt(business));
+                writer.WriteLine(Crypting.Crypt(joinedBinds));
                 foreach (string kept in lines.Skip(9))
                     writer.WriteLine(kept);
                 writer.Close();
@@ -524,16 +524,16 @@ namespace console
 
                 // Activate a new thread for loading from file so changes will
                 // not interefere with the main thread.
-                ab newTextbox = new ab();
-                newTextbox.mj = this;
+                PutBackWorker worker = new PutBackWorker();
+                worker.form = this;
                 StreamReader streamDue = new StreamReader(open.OpenFile());
                 // The whole file is decrypted at once and split on '|', in the field order SAVEALL
-                // writes. The resulting array and this form are stored on newTextbox, and its ml
+                // writes. The resulting array and this form are stored on worker, and its Run
                 // method is started on a new thread.
                 string output = Crypting2.DeCrypt(streamDue.ReadToEnd());
                 streamDue.Close();
-                newTextbox.newText = output.Split('|');
-                Thread ThreadOne = new Thread(new ParameterizedThreadStart(newTextbox.ml));
+                worker.newText = output.Split('|');
+                Thread ThreadOne = new Thread(new ParameterizedThreadStart(worker.Run));
 
                 ThreadOne.Start();
             }
@@ -872,23 +872,23 @@ namespace console
         {
             if (fogPresets.SelectedIndex != -1)
             {
-                // FogPresets.Main returns at least twelve values for the named preset, read by
+                // FogPresets.Values returns at least twelve values for the named preset, read by
                 // position: start, distance, height, bias, near RGB, BExpo, far RGB and FExpo.
                 // Main is called again for each field with the same name, and DoFog runs once
                 // after all the controls are set.
-                startBar.Value = FogPresets.Main(fogPresets.SelectedItem.ToString())[0];
-                distBar.Value = FogPresets.Main(fogPresets.SelectedItem.ToString())[1];
-                heightBar.Value = FogPresets.Main(fogPresets.SelectedItem.ToString())[2];
-                biasBar.Value = FogPresets.Main(fogPresets.SelectedItem.ToString())[3];
-                ManualNear1.Value = (decimal)FogPresets.Main(fogPresets.SelectedItem.ToString())[4];
-                ManualNear2.Value = (decimal)FogPresets.Main(fogPresets.SelectedItem.ToString())[5];
-                ManualNear3.Value = (decimal)FogPresets.Main(fogPresets.SelectedItem.ToString())[6];
-                BExpoBar.Value = FogPresets.Main(fogPresets.SelectedItem.ToString())[7];
-                ManualFar1.Value = (decimal)FogPresets.Main(fogPresets.SelectedItem.ToString())[8];
-                ManualFar2.Value = (decimal)FogPresets.Main(fogPresets.SelectedItem.ToString())[9];
-                ManualFar3.Value = (decimal)FogPresets.Main(fogPresets.SelectedItem.ToString())[10];
-                ManualFar3.Text = FogPresets.Main(fogPresets.SelectedItem.ToString())[10].ToString();
-                FExpoBar.Value = FogPresets.Main(fogPresets.SelectedItem.ToString())[11];
+                startBar.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[0];
+                distBar.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[1];
+                heightBar.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[2];
+                biasBar.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[3];
+                ManualNear1.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[4];
+                ManualNear2.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[5];
+                ManualNear3.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[6];
+                BExpoBar.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[7];
+                ManualFar1.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[8];
+                ManualFar2.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[9];
+                ManualFar3.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[10];
+                ManualFar3.Text = FogPresets.Values(fogPresets.SelectedItem.ToString())[10].ToString();
+                FExpoBar.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[11];
                 DoFog();
             }
         }
@@ -984,15 +984,15 @@ namespace console
                 // The file needs at least ten lines, otherwise nothing happens. The tenth line is
                 // decrypted with Crypting2, unlike the nine that MainBind_Click writes with
                 // Crypting, and is split on '|' like a saved settings file. The array and this
-                // form go to newTextbox, and its mp method runs on a new thread.
+                // form go to worker, and its Run method runs on a new thread.
                 if (lines.Length > 9)
                 {
 
-                    ac newTextbox = new ac();
-                    newTextbox.mn = this;
+                    PutBackWorker worker = new PutBackWorker();
+                    worker.form = this;
                     string output = Crypting2.DeCrypt(lines[9]);
-                    newTextbox.newText = output.Split('|');
-                    Thread ThreadTWO = new Thread(new ParameterizedThreadStart(newTextbox.mp));
+                    worker.newText = output.Split('|');
+                    Thread ThreadTWO = new Thread(new ParameterizedThreadStart(worker.Run));
                     ThreadTWO.Start();
                 }
 

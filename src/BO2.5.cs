@@ -33,8 +33,8 @@ namespace console
 	{
 		/// <summary>
 		/// Appends the chosen file's text to cfgBox and records its path and open time in a history
-		/// of at most ten entries. The field i counts the entries added so far. Once it reaches 10,
-		/// the text is still appended but no history entry is added.
+		/// of at most ten entries. The field recentCfgCount counts the entries added so far. Once it
+		/// reaches 10, the text is still appended but no history entry is added.
 		/// </summary>
 		private void aPPENDToolStripMenuItem_Click(object sender, EventArgs e)
 		{
@@ -48,11 +48,11 @@ namespace console
 				textBox.Text = textBox.Text + Environment.NewLine + streamReader.ReadToEnd();
 				streamReader.Close();
 				FileInfo fileInfo = new FileInfo(openFileDialog.FileName);
-				if (this.i < 10)
+				if (this.recentCfgCount < 10)
 				{
 					// Each entry reads as directory, backslash, file name, a dash, then the local
 					// time. The whole list is republished to InfoForm.getCfg after every insert.
-					this.words.Insert(this.i, string.Concat(new object[]
+					this.recentCfgs.Insert(this.recentCfgCount, string.Concat(new object[]
 					{
 						fileInfo.DirectoryName,
 						"\\",
@@ -60,8 +60,8 @@ namespace console
 						"  —  ",
 						DateTime.Now.ToLocalTime()
 					}));
-					InfoForm.getCfg = this.words.ToArray();
-					this.i++;
+					InfoForm.getCfg = this.recentCfgs.ToArray();
+					this.recentCfgCount++;
 				}
 			}
 		}
@@ -677,10 +677,10 @@ namespace console
 		}
 
 		/// <summary>
-		/// Builds steamLINK from the text box and runs GETIDDD. Full links are used as typed. Ten
-		/// or more characters are taken as a profile number. Shorter text is parsed as a number and
-		/// the fixed offset is added; shorter text that is no number goes to changePlayer as it
-		/// is.
+		/// Builds steamLINK from the text box and runs ReadSteamProfile. Full links are used as
+		/// typed. Ten or more characters are taken as a profile number. Shorter text is parsed as
+		/// a number and the fixed offset is added; shorter text that is no number goes to
+		/// changePlayer as it is.
 		/// </summary>
 		private void getSteamID_Click(object sender, EventArgs e)
 		{
@@ -691,20 +691,20 @@ namespace console
 				if (this.SteamLink.Text.Contains("http://steamcommunity.com") || this.SteamLink.Text.Contains("https://steamcommunity.com"))
 				{
 					this.steamLINK = this.SteamLink.Text;
-					this.GETIDDD();
+					this.ReadSteamProfile();
 					return;
 				}
 				if (this.SteamLink.Text.Length >= 10)
 				{
 					this.steamLINK = "http://steamcommunity.com/profiles/" + this.SteamLink.Text;
-					this.GETIDDD();
+					this.ReadSteamProfile();
 					return;
 				}
 				long number;
 				if (this.SteamLink.Text.Length <= 9 && long.TryParse(this.SteamLink.Text, out number))
 				{
 					this.steamLINK = "http://steamcommunity.com/profiles/" + (number + 76561197960265728L).ToString();
-					this.GETIDDD();
+					this.ReadSteamProfile();
 					return;
 				}
 				this.changePlayer(this.SteamLink.Text);
@@ -725,7 +725,7 @@ namespace console
 					text = regex.Replace(text.Split('=')[0], "");
 					this.changePlayer(text);
 					this.steamLINK = "http://steamcommunity.com/profiles/" + (long.Parse(text) + 76561197960265728L).ToString();
-					this.GETIDDD();
+					this.ReadSteamProfile();
 				}
 				return;
 			}

@@ -58,9 +58,9 @@ namespace console
             {
                 string sayings = Crypting2.DeCrypt(lines[10]);
                 if (sayings != "none")
-                    words.AddRange(sayings.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries));
-                i = words.Count;
-                InfoForm.getCfg = words.ToArray();
+                    recentCfgs.AddRange(sayings.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries));
+                recentCfgCount = recentCfgs.Count;
+                InfoForm.getCfg = recentCfgs.ToArray();
             }
             if (lines.Length > 11)
             {
@@ -69,7 +69,7 @@ namespace console
             }
         }
 
-        private void bo()
+        private void ApplySavedFont()
         {
             fontLab.Text = MainMenu.fontz;
         }
@@ -137,32 +137,17 @@ namespace console
         }
 
         /// <summary>
-        /// LoadAll's worker: puts the fields of newText back into mj on mj's thread.
+        /// LoadAll's and RestoreSession's worker: puts the fields of newText back into form on
+        /// form's thread.
         /// </summary>
-        class ab
+        class PutBackWorker
         {
-            public BO2 mj;
+            public BO2 form;
             public string[] newText;
 
-            public void ml(object state)
+            public void Run(object state)
             {
-                mj.Invoke((MethodInvoker)delegate { mj.PutBack(newText); });
-            }
-        }
-
-        /// <summary>
-        /// RestoreSession's worker: ab under the names RestoreSession uses.
-        /// </summary>
-        class ac : ab
-        {
-            public BO2 mn
-            {
-                set { mj = value; }
-            }
-
-            public void mp(object state)
-            {
-                ml(state);
+                form.Invoke((MethodInvoker)delegate { form.PutBack(newText); });
             }
         }
     }

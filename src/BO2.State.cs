@@ -17,9 +17,9 @@ namespace console
         private bool Entered;
         private bool Line;
         private InfoForm info;
-        // Recently loaded cfgs, at most ten, counted by i.
-        private List<string> words = new List<string>();
-        private int i;
+        // Recently loaded cfgs, at most ten, counted by recentCfgCount.
+        private List<string> recentCfgs = new List<string>();
+        private int recentCfgCount;
 
         private bool RESIZABLE
         {
@@ -67,7 +67,8 @@ namespace console
         private string adressRed1, adressRed2;
 
         // Weapon+: the twelve asset name scans and the addresses they found
-        private MemoryScan _ms, _ms2, _ms3, _ms4, _ms5, _ms6, _ms7, _ms8, _ms9, _ms10, _ms11, _ms12;
+        private MemoryScan DSR50ReloadScan, DSR50FRScan, XPR50ReloadScan, XPR50FRScan, SVUReloadScan, SVUFRScan;
+        private MemoryScan BALReloadScan, BALFRScan, DSRModelScan, XPRModelScan, BALModelScan, SVUModelScan;
         private List<IntPtr> DSR50Reload, DSR50FR, XPR50Reload, XPR50FR, SVUReload, SVUFR, BALReload, BALFR;
         private List<IntPtr> DSRModel, XPRModel, BALModel, SVUModel;
     }

@@ -57,7 +57,7 @@ namespace console
         /// Fills the profile boxes from the page at steamLINK. ID32 switches the viewed player,
         /// and ID1, set last, ends the wait.
         /// </summary>
-        private void GETIDDD()
+        private void ReadSteamProfile()
         {
             string id64 = getID();
             long id32 = long.Parse(id64) - 76561197960265728L;

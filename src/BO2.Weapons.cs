@@ -33,24 +33,24 @@ namespace console
             return scan;
         }
 
-        private void Load_6(object state)
+        private void ScanWeaponAssets(object state)
         {
             Process game = FindGameProcess();
             if (game == null) return;
             using (Memory memory = new Memory(game))
             {
-                _ms = Scan(memory, ReloadAnim, "dsr50");
-                _ms2 = Scan(memory, FirstRaiseAnim, "dsr50");
-                _ms3 = Scan(memory, ReloadAnim, "xpr50");
-                _ms4 = Scan(memory, FirstRaiseAnim, "xpr50");
-                _ms5 = Scan(memory, ReloadAnim, "svu_as");
-                _ms6 = Scan(memory, FirstRaiseAnim, "svu_as");
-                _ms7 = Scan(memory, ReloadAnim, "ballista");
-                _ms8 = Scan(memory, FirstRaiseAnim, "ballista");
-                _ms9 = Scan(memory, ViewModel, "dsr50");
-                _ms10 = Scan(memory, ViewModel, "xpr50");
-                _ms11 = Scan(memory, ViewModel, "ballista");
-                _ms12 = Scan(memory, ViewModel, "svu");
+                DSR50ReloadScan = Scan(memory, ReloadAnim, "dsr50");
+                DSR50FRScan = Scan(memory, FirstRaiseAnim, "dsr50");
+                XPR50ReloadScan = Scan(memory, ReloadAnim, "xpr50");
+                XPR50FRScan = Scan(memory, FirstRaiseAnim, "xpr50");
+                SVUReloadScan = Scan(memory, ReloadAnim, "svu_as");
+                SVUFRScan = Scan(memory, FirstRaiseAnim, "svu_as");
+                BALReloadScan = Scan(memory, ReloadAnim, "ballista");
+                BALFRScan = Scan(memory, FirstRaiseAnim, "ballista");
+                DSRModelScan = Scan(memory, ViewModel, "dsr50");
+                XPRModelScan = Scan(memory, ViewModel, "xpr50");
+                BALModelScan = Scan(memory, ViewModel, "ballista");
+                SVUModelScan = Scan(memory, ViewModel, "svu");
             }
             completeScan();
         }

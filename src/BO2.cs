@@ -260,17 +260,17 @@ namespace console
                 cfgBox.Text = sr.ReadToEnd();
                 sr.Close();
                 var file = new FileInfo(fopen.FileName);
-                // Only the first 10 loads are recorded. After that i stays at 10 and later loads
-                // are not added.
-                if (i < 10)
+                // Only the first 10 loads are recorded. After that recentCfgCount stays at 10 and
+                // later loads are not added.
+                if (recentCfgCount < 10)
                 {
                     // Each history entry is the full path followed by the local load time,
-                    // inserted at index i.
-                    words.Insert(i, (file.DirectoryName + @"\" + file.Name + "  —  " + Convert.ToString(DateTime.Now.ToLocalTime())));
-                    // InfoForm.getCfg receives a new array each time, so it reflects words only as
-                    // of the latest recorded load.
-                    InfoForm.getCfg = words.ToArray();
-                    i += 1;
+                    // inserted at index recentCfgCount.
+                    recentCfgs.Insert(recentCfgCount, (file.DirectoryName + @"\" + file.Name + "  —  " + Convert.ToString(DateTime.Now.ToLocalTime())));
+                    // InfoForm.getCfg receives a new array each time, so it reflects recentCfgs only
+                    // as of the latest recorded load.
+                    InfoForm.getCfg = recentCfgs.ToArray();
+                    recentCfgCount += 1;
                 }
             }
         }

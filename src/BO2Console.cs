@@ -61,16 +61,16 @@ namespace console
                     // it at the end of the using block, so no handle is held between scrolls.
                     using (amyst.Memory redMem = new amyst.Memory(redacted[0]))
                     {
-                        IntPtr NDAY = redMem.GetAddress("02A42F40");
-                        redMem.WriteFloat(NDAY, fovBar.Value);
+                        IntPtr fovAddress = redMem.GetAddress("02A42F40");
+                        redMem.WriteFloat(fovAddress, fovBar.Value);
                     }
                 }
                 else if (steam.Length > 0)
                 {
                     using (amyst.Memory steamMem = new amyst.Memory(steam[0]))
                     {
-                        IntPtr NDAYS = steamMem.GetAddress("02A42F40");
-                        steamMem.WriteFloat(NDAYS, fovBar.Value);
+                        IntPtr fovAddress = steamMem.GetAddress("02A42F40");
+                        steamMem.WriteFloat(fovAddress, fovBar.Value);
                     }
                 }
             }

@@ -894,9 +894,9 @@ namespace console
             // Setting Entered to true is what later allows LoginPanel1_VisibleChanged to write the
             // cache file.
             Entered = true;
-            // Invoke runs bo on the thread that owns the form's handle and waits for it to finish,
-            // so styleLab is set only after bo returns.
-            this.Invoke(new MethodInvoker(bo));
+            // Invoke runs ApplySavedFont on the thread that owns the form's handle and waits for it
+            // to finish, so styleLab is set only after ApplySavedFont returns.
+            this.Invoke(new MethodInvoker(ApplySavedFont));
             styleLab.Text = MainMenu.stylez;
         }
         private void LoginPanel1_VisibleChanged(object sender, EventArgs e)
@@ -986,9 +986,9 @@ namespace console
         }
         private void GoToBO2_Click(object sender, EventArgs e)
         {
-            // Start() with no argument passes null to Load_6. Setting IsBackground after Start is
+            // Start() with no argument passes null to ScanWeaponAssets. Setting IsBackground after Start is
             // allowed; it only keeps the thread from holding the application open at exit.
-            Thread Page2_Thread = new Thread(new ParameterizedThreadStart(Load_6));
+            Thread Page2_Thread = new Thread(new ParameterizedThreadStart(ScanWeaponAssets));
             Page2_Thread.Start();
             Page2_Thread.IsBackground = true;
             Title2.ForeColor = System.Drawing.Color.Black;
@@ -1015,22 +1015,22 @@ namespace console
         private void completeScan()
         {
             // DSR50
-            DSR50Reload = _ms.Results;
-            DSR50FR = _ms2.Results;
+            DSR50Reload = DSR50ReloadScan.Results;
+            DSR50FR = DSR50FRScan.Results;
             // XPR50
-            XPR50Reload = _ms3.Results;
-            XPR50FR = _ms4.Results;
+            XPR50Reload = XPR50ReloadScan.Results;
+            XPR50FR = XPR50FRScan.Results;
             // SVU
-            SVUReload = _ms5.Results;
-            SVUFR = _ms6.Results;
+            SVUReload = SVUReloadScan.Results;
+            SVUFR = SVUFRScan.Results;
             // BAL35
-            BALReload = _ms7.Results;
-            BALFR = _ms8.Results;
+            BALReload = BALReloadScan.Results;
+            BALFR = BALFRScan.Results;
             // MODELS
-            DSRModel = _ms9.Results;
-            XPRModel = _ms10.Results;
-            BALModel = _ms11.Results;
-            SVUModel = _ms12.Results;
+            DSRModel = DSRModelScan.Results;
+            XPRModel = XPRModelScan.Results;
+            BALModel = BALModelScan.Results;
+            SVUModel = SVUModelScan.Results;
 
         }
         private void GoHome_Click(object sender, EventArgs e)

@@ -18,7 +18,7 @@ namespace console
             { "Smog", new[] { 0, 4000, 20000, 20, 110, 105, 90, 8, 140, 130, 110, 9 } }
         };
 
-        public static int[] Main(string name)
+        public static int[] Values(string name)
         {
             return presets[name];
         }

@@ -66,7 +66,7 @@ namespace tests
             using (Game game = new Game())
             {
                 object preset = app.Get<ComboBox>("fogPresets").Items[0];
-                int[] values = FogPresets.Main(preset.ToString());
+                int[] values = FogPresets.Values(preset.ToString());
                 app.Ui(() => app.Get<ComboBox>("fogPresets").SelectedItem = preset);
                 app.Click("applyFogPresets");
                 Assert.Equal(values[1], app.Ui(() => app.Get<MetroTrackBar>("distBar").Value));
