@@ -15,8 +15,8 @@ namespace console
             sunColorLabel.Size = new Size(107, 19);
             sunColorLabel.TabIndex = 2;
             sunColorLabel.Text = "Sun Light Color:";
-            metroToolTip1.SetToolTip((Control)sunColorLabel, "\"r_lightTweakSunColor\" as cfg command");
-            ((MetroFramework.Interfaces.IMetroControl)sunColorLabel).UseStyleColors = true;
+            metroToolTip1.SetToolTip(sunColorLabel, "\"r_lightTweakSunColor\" as cfg command");
+            sunColorLabel.UseStyleColors = true;
             sunColorLabel.TextChanged += new EventHandler(sunColorLabel_TextChanged);
             bunifuSeparator4.BackColor = Color.Transparent;
             bunifuSeparator4.LineColor = Color.FromArgb(25, 128, 128, 128);
@@ -46,8 +46,8 @@ namespace console
             skyTempBar.Size = new Size(276, 24);
             skyTempBar.TabIndex = 3;
             skyTempBar.Text = "metroTrackBar1";
-            metroToolTip1.SetToolTip((Control)skyTempBar, "Sky \'temperature\', 4500 = orange-ish , 16000 = blue-ish");
-            ((MetroFramework.Interfaces.IMetroControl)skyTempBar).UseStyleColors = true;
+            metroToolTip1.SetToolTip(skyTempBar, "Sky \'temperature\', 4500 = orange-ish , 16000 = blue-ish");
+            skyTempBar.UseStyleColors = true;
             skyTempBar.Value = 15000;
             skyTempBar.ValueChanged += new EventHandler(skyTempBar_ValueChanged);
             sunIntensBar.ClassicStyle = false;
@@ -60,20 +60,20 @@ namespace console
             sunIntensBar.Size = new Size(393, 24);
             sunIntensBar.TabIndex = 3;
             sunIntensBar.Text = "metroTrackBar1";
-            metroToolTip1.SetToolTip((Control)sunIntensBar, "Sunlight strength");
-            ((MetroFramework.Interfaces.IMetroControl)sunIntensBar).UseStyleColors = true;
+            metroToolTip1.SetToolTip(sunIntensBar, "Sunlight strength");
+            sunIntensBar.UseStyleColors = true;
             sunIntensBar.Value = 16;
             sunIntensBar.ValueChanged += new EventHandler(sunIntensBar_ValueChanged);
-            weapPage.Controls.Add((Control)bunifuSeparator17);
-            weapPage.Controls.Add((Control)bunifuSeparator16);
-            weapPage.Controls.Add((Control)bunifuSeparator20);
-            weapPage.Controls.Add((Control)bunifuSeparator19);
-            weapPage.Controls.Add((Control)bunifuSeparator12);
-            weapPage.Controls.Add((Control)bunifuSeparator18);
-            weapPage.Controls.Add((Control)bunifuSeparator13);
-            weapPage.Controls.Add((Control)bunifuSeparator15);
-            weapPage.Controls.Add((Control)bunifuSeparator14);
-            weapPage.Controls.Add((Control)metroPanel4);
+            weapPage.Controls.Add(bunifuSeparator17);
+            weapPage.Controls.Add(bunifuSeparator16);
+            weapPage.Controls.Add(bunifuSeparator20);
+            weapPage.Controls.Add(bunifuSeparator19);
+            weapPage.Controls.Add(bunifuSeparator12);
+            weapPage.Controls.Add(bunifuSeparator18);
+            weapPage.Controls.Add(bunifuSeparator13);
+            weapPage.Controls.Add(bunifuSeparator15);
+            weapPage.Controls.Add(bunifuSeparator14);
+            weapPage.Controls.Add(metroPanel4);
             weapPage.HorizontalScrollbarBarColor = true;
             weapPage.HorizontalScrollbarSize = 8;
             weapPage.Location = new Point(4, 25);
@@ -147,7 +147,7 @@ namespace console
             bunifuSeparator13.Name = "bunifuSeparator13";
             bunifuSeparator13.Size = new Size(700, 10);
             bunifuSeparator13.TabIndex = 28;
-            bunifuSeparator13.Transparency = (int)byte.MaxValue;
+            bunifuSeparator13.Transparency = byte.MaxValue;
             bunifuSeparator13.Vertical = false;
             bunifuSeparator15.BackColor = Color.Transparent;
             bunifuSeparator15.LineColor = Color.FromArgb(25, 128, 128, 128);
@@ -167,15 +167,15 @@ namespace console
             bunifuSeparator14.TabIndex = 28;
             bunifuSeparator14.Transparency = 25;
             bunifuSeparator14.Vertical = false;
-            metroPanel4.Controls.Add((Control)fovLabel);
-            metroPanel4.Controls.Add((Control)xLabel);
-            metroPanel4.Controls.Add((Control)yLabel);
-            metroPanel4.Controls.Add((Control)zLabel);
-            metroPanel4.Controls.Add((Control)fovBar);
-            metroPanel4.Controls.Add((Control)xBar);
-            metroPanel4.Controls.Add((Control)yBar);
-            metroPanel4.Controls.Add((Control)zBar);
-            metroPanel4.Controls.Add((Control)ActiveFov);
+            metroPanel4.Controls.Add(fovLabel);
+            metroPanel4.Controls.Add(xLabel);
+            metroPanel4.Controls.Add(yLabel);
+            metroPanel4.Controls.Add(zLabel);
+            metroPanel4.Controls.Add(fovBar);
+            metroPanel4.Controls.Add(xBar);
+            metroPanel4.Controls.Add(yBar);
+            metroPanel4.Controls.Add(zBar);
+            metroPanel4.Controls.Add(ActiveFov);
             metroPanel4.HorizontalScrollbarBarColor = true;
             metroPanel4.HorizontalScrollbarHighlightOnWheel = false;
             metroPanel4.HorizontalScrollbarSize = 10;
@@ -195,7 +195,7 @@ namespace console
             fovLabel.Size = new Size(39, 19);
             fovLabel.TabIndex = 34;
             fovLabel.Text = "FOV:";
-            ((MetroFramework.Interfaces.IMetroControl)fovLabel).UseStyleColors = true;
+            fovLabel.UseStyleColors = true;
             xLabel.AutoSize = true;
             xLabel.FontWeight = MetroFramework.Drawing.MetroFontWeight.Regular;
             xLabel.Location = new Point(11, 29);
@@ -203,7 +203,7 @@ namespace console
             xLabel.Size = new Size(54, 19);
             xLabel.TabIndex = 34;
             xLabel.Text = "GUN X:";
-            ((MetroFramework.Interfaces.IMetroControl)xLabel).UseStyleColors = true;
+            xLabel.UseStyleColors = true;
             yLabel.AutoSize = true;
             yLabel.FontWeight = MetroFramework.Drawing.MetroFontWeight.Regular;
             yLabel.Location = new Point(11, 57);
@@ -211,7 +211,7 @@ namespace console
             yLabel.Size = new Size(54, 19);
             yLabel.TabIndex = 34;
             yLabel.Text = "GUN Y:";
-            ((MetroFramework.Interfaces.IMetroControl)yLabel).UseStyleColors = true;
+            yLabel.UseStyleColors = true;
             zLabel.AutoSize = true;
             zLabel.FontWeight = MetroFramework.Drawing.MetroFontWeight.Regular;
             zLabel.Location = new Point(11, 88);
@@ -219,7 +219,7 @@ namespace console
             zLabel.Size = new Size(54, 19);
             zLabel.TabIndex = 34;
             zLabel.Text = "GUN Z:";
-            ((MetroFramework.Interfaces.IMetroControl)zLabel).UseStyleColors = true;
+            zLabel.UseStyleColors = true;
             fovBar.ClassicStyle = false;
             fovBar.Colorpick = false;
             fovBar.DefaultValue = 0;
@@ -231,7 +231,7 @@ namespace console
             fovBar.Size = new Size(463, 24);
             fovBar.TabIndex = 35;
             fovBar.Text = "metroTrackBar2";
-            ((MetroFramework.Interfaces.IMetroControl)fovBar).UseStyleColors = true;
+            fovBar.UseStyleColors = true;
             fovBar.Value = 90;
             fovBar.Scroll += new ScrollEventHandler(fovBar_Scroll);
             xBar.ClassicStyle = false;
@@ -245,7 +245,7 @@ namespace console
             xBar.Size = new Size(636, 24);
             xBar.TabIndex = 35;
             xBar.Text = "metroTrackBar2";
-            ((MetroFramework.Interfaces.IMetroControl)xBar).UseStyleColors = true;
+            xBar.UseStyleColors = true;
             xBar.Value = 10;
             xBar.Scroll += new ScrollEventHandler(xBar_Scroll);
             yBar.ClassicStyle = false;
@@ -259,7 +259,7 @@ namespace console
             yBar.Size = new Size(636, 24);
             yBar.TabIndex = 35;
             yBar.Text = "metroTrackBar2";
-            ((MetroFramework.Interfaces.IMetroControl)yBar).UseStyleColors = true;
+            yBar.UseStyleColors = true;
             yBar.Value = 10;
             yBar.Scroll += new ScrollEventHandler(yBar_Scroll);
             zBar.ClassicStyle = false;
@@ -273,7 +273,7 @@ namespace console
             zBar.Size = new Size(636, 24);
             zBar.TabIndex = 35;
             zBar.Text = "metroTrackBar2";
-            ((MetroFramework.Interfaces.IMetroControl)zBar).UseStyleColors = true;
+            zBar.UseStyleColors = true;
             zBar.Value = 10;
             zBar.Scroll += new ScrollEventHandler(zBar_Scroll);
             ActiveFov.AutoSize = true;
@@ -283,10 +283,10 @@ namespace console
             ActiveFov.Size = new Size(145, 15);
             ActiveFov.TabIndex = 42;
             ActiveFov.Text = "Enable active changing";
-            metroToolTip1.SetToolTip((Control)ActiveFov, "Dont use it in match");
-            ((MetroFramework.Interfaces.IMetroControl)ActiveFov).UseStyleColors = true;
+            metroToolTip1.SetToolTip(ActiveFov, "Dont use it in match");
+            ActiveFov.UseStyleColors = true;
             ActiveFov.CheckedChanged += new EventHandler(ActiveFov_CheckedChanged);
-            styleMan.Owner = (ContainerControl)null;
+            styleMan.Owner = null;
             metroCloseButton1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             metroCloseButton1.BackColor = Color.Transparent;
             metroCloseButton1.Location = new Point(518, 0);
@@ -314,13 +314,13 @@ namespace console
             RestoreSession.Name = "RestoreSession";
             RestoreSession.Size = new Size(67, 67);
             RestoreSession.TabIndex = 52;
-            RestoreSession.TileImage = (Image)console.Properties.Resources.BTime_Machine_25p1x;
+            RestoreSession.TileImage = console.Properties.Resources.BTime_Machine_25p1x;
             RestoreSession.TileImageAlign = ContentAlignment.MiddleCenter;
-            metroToolTip1.SetToolTip((Control)RestoreSession, "Restores your last session at the tool");
+            metroToolTip1.SetToolTip(RestoreSession, "Restores your last session at the tool");
             RestoreSession.UseTileImage = true;
             RestoreSession.Click += new EventHandler(RestoreSession_Click);
             InfoCredits.Arrow = false;
-            InfoCredits.ArrowDir = (string)null;
+            InfoCredits.ArrowDir = null;
             InfoCredits.Cursor = Cursors.Hand;
             InfoCredits.FontSize = MetroFramework.Drawing.MetroFontSize.Medium;
             InfoCredits.FontWeight = MetroFramework.Drawing.MetroFontWeight.Regular;
@@ -333,50 +333,50 @@ namespace console
             InfoCredits.TabLines = false;
             InfoCredits.TabTrueLines = false;
             InfoCredits.Text = "Info + credits";
-            metroToolTip1.SetToolTip((Control)InfoCredits, "All who helped me and partners.");
+            metroToolTip1.SetToolTip(InfoCredits, "All who helped me and partners.");
             InfoCredits.VerticalLines = false;
             InfoCredits.Click += new EventHandler(InfoCredits_Click);
             YouTube.BackColor = Color.Transparent;
             YouTube.Cursor = Cursors.Hand;
-            YouTube.Image = (Image)console.Properties.Resources.WYT50px;
-            YouTube.ImageActive = (Image)null;
+            YouTube.Image = console.Properties.Resources.WYT50px;
+            YouTube.ImageActive = null;
             YouTube.Location = new Point(306, 476);
             YouTube.Name = "YouTube";
             YouTube.Size = new Size(25, 26);
             YouTube.SizeMode = PictureBoxSizeMode.Zoom;
             YouTube.TabIndex = 46;
             YouTube.TabStop = false;
-            metroToolTip1.SetToolTip((Control)YouTube, "Subscribe!!! It motivates me :)");
+            metroToolTip1.SetToolTip(YouTube, "Subscribe!!! It motivates me :)");
             YouTube.Zoom = 10;
             YouTube.Click += new EventHandler(YouTube_Click);
             Discord.BackColor = Color.Transparent;
             Discord.Cursor = Cursors.Hand;
-            Discord.Image = (Image)console.Properties.Resources.WDiscord_30px;
-            Discord.ImageActive = (Image)null;
+            Discord.Image = console.Properties.Resources.WDiscord_30px;
+            Discord.ImageActive = null;
             Discord.Location = new Point(337, 476);
             Discord.Name = "Discord";
             Discord.Size = new Size(25, 26);
             Discord.SizeMode = PictureBoxSizeMode.Zoom;
             Discord.TabIndex = 46;
             Discord.TabStop = false;
-            metroToolTip1.SetToolTip((Control)Discord, "You can find me here it you need to ask sometihng or whatever you want :)");
+            metroToolTip1.SetToolTip(Discord, "You can find me here it you need to ask sometihng or whatever you want :)");
             Discord.Zoom = 10;
             Discord.Click += new EventHandler(Discord_Click);
             Twitter.BackColor = Color.Transparent;
             Twitter.Cursor = Cursors.Hand;
-            Twitter.Image = (Image)console.Properties.Resources.WTwitter_64px;
-            Twitter.ImageActive = (Image)null;
+            Twitter.Image = console.Properties.Resources.WTwitter_64px;
+            Twitter.ImageActive = null;
             Twitter.Location = new Point(368, 476);
             Twitter.Name = "Twitter";
             Twitter.Size = new Size(25, 26);
             Twitter.SizeMode = PictureBoxSizeMode.Zoom;
             Twitter.TabIndex = 46;
             Twitter.TabStop = false;
-            metroToolTip1.SetToolTip((Control)Twitter, "Feel free to follow me :)");
+            metroToolTip1.SetToolTip(Twitter, "Feel free to follow me :)");
             Twitter.Zoom = 10;
             Twitter.Click += new EventHandler(Twitter_Click);
             CurrVer.Arrow = false;
-            CurrVer.ArrowDir = (string)null;
+            CurrVer.ArrowDir = null;
             CurrVer.Cursor = Cursors.Hand;
             CurrVer.Home = false;
             CurrVer.Location = new Point(319, 427);
@@ -388,8 +388,8 @@ namespace console
             CurrVer.TabLines = false;
             CurrVer.TabTrueLines = false;
             CurrVer.Text = "v3.0.1beta";
-            metroToolTip1.SetToolTip((Control)CurrVer, "Current version of the tool.\r\nIf its red it means you have a new version available.");
-            ((MetroFramework.Interfaces.IMetroControl)CurrVer).UseStyleColors = true;
+            metroToolTip1.SetToolTip(CurrVer, "Current version of the tool.\r\nIf its red it means you have a new version available.");
+            CurrVer.UseStyleColors = true;
             CurrVer.VerticalLines = false;
             CurrVer.Click += new EventHandler(CurrVer_Click);
             CurrID.BorderStyle = BorderStyle.None;
@@ -399,16 +399,16 @@ namespace console
             CurrID.ReadOnly = true;
             CurrID.Size = new Size(0, 19);
             CurrID.TabIndex = 42;
-            metroToolTip1.SetToolTip((Control)CurrID, "Your unique HWID");
-            ((MetroFramework.Interfaces.IMetroControl)CurrID).UseStyleColors = true;
+            metroToolTip1.SetToolTip(CurrID, "Your unique HWID");
+            CurrID.UseStyleColors = true;
             HomeSettings.Hoverable = false;
             HomeSettings.Location = new Point(535, 468);
             HomeSettings.Name = "HomeSettings";
             HomeSettings.Size = new Size(67, 67);
             HomeSettings.TabIndex = 6;
-            HomeSettings.TileImage = (Image)console.Properties.Resources.Settings_96px;
+            HomeSettings.TileImage = console.Properties.Resources.Settings_96px;
             HomeSettings.TileImageAlign = ContentAlignment.MiddleCenter;
-            metroToolTip1.SetToolTip((Control)HomeSettings, "Contains:\r\n-color theme changer\r\n-cfg box font size\r\n-recently used cfgs\r\n-reset console\r\n-log out");
+            metroToolTip1.SetToolTip(HomeSettings, "Contains:\r\n-color theme changer\r\n-cfg box font size\r\n-recently used cfgs\r\n-reset console\r\n-log out");
             HomeSettings.UseTileImage = true;
             HomeSettings.Click += new EventHandler(HomeSettings_Click);
             LoadAll.FontSize = MetroFramework.Drawing.MetroFontSize.Small;
@@ -418,7 +418,7 @@ namespace console
             LoadAll.StyleColors = true;
             LoadAll.TabIndex = 5;
             LoadAll.Text = "LOAD ALL";
-            metroToolTip1.SetToolTip((Control)LoadAll, "Load everything from each tab that were saved");
+            metroToolTip1.SetToolTip(LoadAll, "Load everything from each tab that were saved");
             LoadAll.Click += new EventHandler(LoadAll_Click);
             SaveAll.FontSize = MetroFramework.Drawing.MetroFontSize.Small;
             SaveAll.Location = new Point(26, 241);
@@ -427,7 +427,7 @@ namespace console
             SaveAll.StyleColors = true;
             SaveAll.TabIndex = 5;
             SaveAll.Text = "SAVE ALL";
-            metroToolTip1.SetToolTip((Control)SaveAll, "Save everything from each tab to one file");
+            metroToolTip1.SetToolTip(SaveAll, "Save everything from each tab to one file");
             SaveAll.Click += new EventHandler(SaveAll_Click);
             RestoreAll.FontSize = MetroFramework.Drawing.MetroFontSize.Small;
             RestoreAll.Location = new Point(26, 208);
@@ -436,7 +436,7 @@ namespace console
             RestoreAll.StyleColors = true;
             RestoreAll.TabIndex = 4;
             RestoreAll.Text = "RESTORE ALL TO DEFAULT";
-            metroToolTip1.SetToolTip((Control)RestoreAll, "Turns everything back to default settings");
+            metroToolTip1.SetToolTip(RestoreAll, "Turns everything back to default settings");
             RestoreAll.Click += new EventHandler(RestoreAll_Click);
             bo2nd2.FontSize = MetroFramework.Drawing.MetroFontSize.Large;
             bo2nd2.FontWeight = MetroFramework.Drawing.MetroFontWeight.Regular;
@@ -448,7 +448,7 @@ namespace console
             bo2nd2.TextAlign = ContentAlignment.MiddleCenter;
             bo2nd2.TileImage = (Image)componentResourceManager.GetObject("bo2nd2.TileImage");
             bo2nd2.TileImageAlign = ContentAlignment.MiddleCenter;
-            metroToolTip1.SetToolTip((Control)bo2nd2, "Next part of stuff");
+            metroToolTip1.SetToolTip(bo2nd2, "Next part of stuff");
             bo2nd2.UseTileImage = true;
             bo2nd2.Click += new EventHandler(bo2nd2_Click);
             LoadAll2.FontSize = MetroFramework.Drawing.MetroFontSize.Large;
@@ -461,7 +461,7 @@ namespace console
             LoadAll2.TextAlign = ContentAlignment.MiddleCenter;
             LoadAll2.TileImage = (Image)componentResourceManager.GetObject("LoadAll2.TileImage");
             LoadAll2.TileImageAlign = ContentAlignment.MiddleCenter;
-            metroToolTip1.SetToolTip((Control)LoadAll2, "Load All");
+            metroToolTip1.SetToolTip(LoadAll2, "Load All");
             LoadAll2.UseTileImage = true;
             SaveAll2.FontSize = MetroFramework.Drawing.MetroFontSize.Large;
             SaveAll2.FontWeight = MetroFramework.Drawing.MetroFontWeight.Regular;
@@ -473,7 +473,7 @@ namespace console
             SaveAll2.TextAlign = ContentAlignment.MiddleCenter;
             SaveAll2.TileImage = (Image)componentResourceManager.GetObject("SaveAll2.TileImage");
             SaveAll2.TileImageAlign = ContentAlignment.MiddleCenter;
-            metroToolTip1.SetToolTip((Control)SaveAll2, "Save All");
+            metroToolTip1.SetToolTip(SaveAll2, "Save All");
             SaveAll2.UseTileImage = true;
             RestoreSession2.FontSize = MetroFramework.Drawing.MetroFontSize.Large;
             RestoreSession2.FontWeight = MetroFramework.Drawing.MetroFontWeight.Regular;
@@ -485,7 +485,7 @@ namespace console
             RestoreSession2.TextAlign = ContentAlignment.MiddleCenter;
             RestoreSession2.TileImage = (Image)componentResourceManager.GetObject("RestoreSession2.TileImage");
             RestoreSession2.TileImageAlign = ContentAlignment.MiddleCenter;
-            metroToolTip1.SetToolTip((Control)RestoreSession2, "Restore Last Session");
+            metroToolTip1.SetToolTip(RestoreSession2, "Restore Last Session");
             RestoreSession2.UseTileImage = true;
             HomeSettings2.FontSize = MetroFramework.Drawing.MetroFontSize.Large;
             HomeSettings2.FontWeight = MetroFramework.Drawing.MetroFontWeight.Regular;
@@ -497,7 +497,7 @@ namespace console
             HomeSettings2.TextAlign = ContentAlignment.MiddleCenter;
             HomeSettings2.TileImage = (Image)componentResourceManager.GetObject("HomeSettings2.TileImage");
             HomeSettings2.TileImageAlign = ContentAlignment.MiddleCenter;
-            metroToolTip1.SetToolTip((Control)HomeSettings2, "Settings");
+            metroToolTip1.SetToolTip(HomeSettings2, "Settings");
             HomeSettings2.UseTileImage = true;
             RestoreAll2.FontSize = MetroFramework.Drawing.MetroFontSize.Large;
             RestoreAll2.FontWeight = MetroFramework.Drawing.MetroFontWeight.Regular;
@@ -509,7 +509,7 @@ namespace console
             RestoreAll2.TextAlign = ContentAlignment.MiddleCenter;
             RestoreAll2.TileImage = (Image)componentResourceManager.GetObject("RestoreAll2.TileImage");
             RestoreAll2.TileImageAlign = ContentAlignment.MiddleCenter;
-            metroToolTip1.SetToolTip((Control)RestoreAll2, "Restore All");
+            metroToolTip1.SetToolTip(RestoreAll2, "Restore All");
             RestoreAll2.UseTileImage = true;
             weaponTimer.Interval = 1000;
             redWeapTimer.Interval = 1000;
@@ -542,14 +542,14 @@ namespace console
             HomeExtendedStrip.Items.AddRange(new ToolStripItem[10]
             {
         nEXTPAGEToolStripMenuItem1,
-        (ToolStripItem) toolStripSeparator3,
+        toolStripSeparator3,
         rETURNTODEFAULTToolStripMenuItem,
         sETTINGSToolStripMenuItem2,
         rESTORELASTSESSIONToolStripMenuItem,
-        (ToolStripItem) toolStripSeparator4,
+        toolStripSeparator4,
         sAVEALLToolStripMenuItem1,
         lOADALLToolStripMenuItem1,
-        (ToolStripItem) toolStripSeparator1,
+        toolStripSeparator1,
         tutorialToolStripMenuItem
             });
             HomeExtendedStrip.MouseState = MetroFramework.Controls.MouseState.HOVER;
@@ -559,8 +559,8 @@ namespace console
             HomeExtendedStrip.Opening += new CancelEventHandler(HomeExtendedStrip_Opening);
             nEXTPAGEToolStripMenuItem1.DropDownItems.AddRange(new ToolStripItem[2]
             {
-        (ToolStripItem) toolStripMenuItem2,
-        (ToolStripItem) tHEATREToolStripMenuItem
+        toolStripMenuItem2,
+        tHEATREToolStripMenuItem
             });
             nEXTPAGEToolStripMenuItem1.Name = "nEXTPAGEToolStripMenuItem1";
             nEXTPAGEToolStripMenuItem1.Size = new Size(235, 22);
@@ -627,33 +627,33 @@ namespace console
             LoginPanel1.VerticalScrollBarTheme = MetroFramework.MetroThemeStyle.Dark;
             LoginPanel1.VisibleChanged += new EventHandler(LoginPanel1_VisibleChanged);
             HomePanel.ContextMenuStrip = HomeExtendedStrip;
-            HomePanel.Controls.Add((Control)metroLabel17);
-            HomePanel.Controls.Add((Control)bunifuGradientPanel2);
-            HomePanel.Controls.Add((Control)bunifuGradientPanel1);
-            HomePanel.Controls.Add((Control)bunifuGradientPanel3);
-            HomePanel.Controls.Add((Control)bunifuGradientPanel6);
-            HomePanel.Controls.Add((Control)bunifuGradientPanel9);
-            HomePanel.Controls.Add((Control)bunifuGradientPanel10);
-            HomePanel.Controls.Add((Control)bunifuGradientPanel7);
-            HomePanel.Controls.Add((Control)bunifuGradientPanel8);
-            HomePanel.Controls.Add((Control)bunifuGradientPanel4);
-            HomePanel.Controls.Add((Control)metroButton3);
-            HomePanel.Controls.Add((Control)metroLabel15);
-            HomePanel.Controls.Add((Control)GoToBO2);
-            HomePanel.Controls.Add((Control)idez);
-            HomePanel.Controls.Add((Control)RestoreSession);
-            HomePanel.Controls.Add((Control)partner4);
-            HomePanel.Controls.Add((Control)metroLabel12);
-            HomePanel.Controls.Add((Control)HomeSettings);
-            HomePanel.Controls.Add((Control)partner3);
-            HomePanel.Controls.Add((Control)GotToBo2);
-            HomePanel.Controls.Add((Control)bo2nd);
-            HomePanel.Controls.Add((Control)partner2);
-            HomePanel.Controls.Add((Control)RestoreAll);
-            HomePanel.Controls.Add((Control)SaveAll);
-            HomePanel.Controls.Add((Control)partner1);
-            HomePanel.Controls.Add((Control)LoadAll);
-            HomePanel.Controls.Add((Control)metroLabel6);
+            HomePanel.Controls.Add(metroLabel17);
+            HomePanel.Controls.Add(bunifuGradientPanel2);
+            HomePanel.Controls.Add(bunifuGradientPanel1);
+            HomePanel.Controls.Add(bunifuGradientPanel3);
+            HomePanel.Controls.Add(bunifuGradientPanel6);
+            HomePanel.Controls.Add(bunifuGradientPanel9);
+            HomePanel.Controls.Add(bunifuGradientPanel10);
+            HomePanel.Controls.Add(bunifuGradientPanel7);
+            HomePanel.Controls.Add(bunifuGradientPanel8);
+            HomePanel.Controls.Add(bunifuGradientPanel4);
+            HomePanel.Controls.Add(metroButton3);
+            HomePanel.Controls.Add(metroLabel15);
+            HomePanel.Controls.Add(GoToBO2);
+            HomePanel.Controls.Add(idez);
+            HomePanel.Controls.Add(RestoreSession);
+            HomePanel.Controls.Add(partner4);
+            HomePanel.Controls.Add(metroLabel12);
+            HomePanel.Controls.Add(HomeSettings);
+            HomePanel.Controls.Add(partner3);
+            HomePanel.Controls.Add(GotToBo2);
+            HomePanel.Controls.Add(bo2nd);
+            HomePanel.Controls.Add(partner2);
+            HomePanel.Controls.Add(RestoreAll);
+            HomePanel.Controls.Add(SaveAll);
+            HomePanel.Controls.Add(partner1);
+            HomePanel.Controls.Add(LoadAll);
+            HomePanel.Controls.Add(metroLabel6);
         }
     }
 }

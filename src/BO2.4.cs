@@ -831,7 +831,7 @@ namespace console
                     if (lastValue <= 0.01f)
                     {
                         isDown = false;
-                        lastValue = (float)0.02;
+                        lastValue = 0.02f;
 
                     }
                 }
@@ -880,13 +880,13 @@ namespace console
                 distBar.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[1];
                 heightBar.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[2];
                 biasBar.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[3];
-                ManualNear1.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[4];
-                ManualNear2.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[5];
-                ManualNear3.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[6];
+                ManualNear1.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[4];
+                ManualNear2.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[5];
+                ManualNear3.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[6];
                 BExpoBar.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[7];
-                ManualFar1.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[8];
-                ManualFar2.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[9];
-                ManualFar3.Value = (decimal)FogPresets.Values(fogPresets.SelectedItem.ToString())[10];
+                ManualFar1.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[8];
+                ManualFar2.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[9];
+                ManualFar3.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[10];
                 ManualFar3.Text = FogPresets.Values(fogPresets.SelectedItem.ToString())[10].ToString();
                 FExpoBar.Value = FogPresets.Values(fogPresets.SelectedItem.ToString())[11];
                 DoFog();

@@ -370,7 +370,7 @@ namespace console
 									{
 										// The write runs on its own thread. The unpause below does
 										// not wait for it.
-										WriteMemory2.Write("t6mp", 19540056, (float)SPEED1);
+										WriteMemory2.Write("t6mp", 19540056, SPEED1);
 									}).Start();
 									memory.WriteInt32(address2, 0);
 								}
@@ -629,7 +629,7 @@ namespace console
 				for (int i = 0; i < array2.Length; i++)
 				{
 					string input3 = array2[i];
-					IEnumerator enumerator2 = Regex.Matches(input3, "\\d+").GetEnumerator() as IEnumerator;
+					IEnumerator enumerator2 = Regex.Matches(input3, "\\d+").GetEnumerator();
 					{
 						if (enumerator2.MoveNext())
 						{

@@ -104,22 +104,22 @@ namespace console
         private void xBar_Scroll(object sender, ScrollEventArgs e)
         {
             FindGame();
-            Send("cg_gun_x " + (float)(xBar.Value / 10f));
-            xLabel.Text = "GUN X: " + (float)(xBar.Value / 10f);
+            Send("cg_gun_x " + xBar.Value / 10f);
+            xLabel.Text = "GUN X: " + xBar.Value / 10f;
         }
 
         private void yBar_Scroll(object sender, ScrollEventArgs e)
         {
             FindGame();
-            Send("cg_gun_y " + (float)(yBar.Value / 10f));
-            yLabel.Text = "GUN Y: " + (float)(yBar.Value / 10f);
+            Send("cg_gun_y " + yBar.Value / 10f);
+            yLabel.Text = "GUN Y: " + yBar.Value / 10f;
         }
 
         private void zBar_Scroll(object sender, ScrollEventArgs e)
         {
             FindGame();
-            Send("cg_gun_z " + (float)(zBar.Value / 10f));
-            zLabel.Text = "GUN Z: " + (float)(zBar.Value / 10f);
+            Send("cg_gun_z " + zBar.Value / 10f);
+            zLabel.Text = "GUN Z: " + zBar.Value / 10f;
         }
 
         private void skyTransitToggle_CheckedChanged(object sender, EventArgs e)
@@ -276,7 +276,7 @@ namespace console
             System.Threading.Thread.CurrentThread.CurrentCulture = ci;
             // Brightness is held in tenths, so 25 becomes 2.5. Only the field and label change
             // here, and UpdateSun sends the new value on its next pass.
-            Bright = (float)(brightBar.Value / 10f);
+            Bright = brightBar.Value / 10f;
             brightLabel.Text = "Sky brightness: " + Bright;
         }
 

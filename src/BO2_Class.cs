@@ -54,9 +54,9 @@ namespace console
                     Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
                     // Each channel is scaled from 0..255 to 0..1. For example, R = 128 gives 128 /
                     // 255 ≈ 0.50196, which Math.Round(…, 3) turns into 0.502.
-                    float zX = zColor.Color.R / (float)255;
-                    float zY = zColor.Color.G / (float)255;
-                    float zZ = zColor.Color.B / (float)255;
+                    float zX = zColor.Color.R / 255f;
+                    float zY = zColor.Color.G / 255f;
+                    float zZ = zColor.Color.B / 255f;
                     Send("cg_useColorControl 1");
                     // For a colour of (255, 128, 0), this sends "cg_colorScale 1 0.502 0". A pure
                     // grey of (127, 127, 127) gives 0.498 on each channel here, unlike

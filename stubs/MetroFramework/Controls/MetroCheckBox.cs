@@ -3,11 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using MetroFramework.Components;
 using MetroFramework.Drawing;
-using MetroFramework.Interfaces;
 
 namespace MetroFramework.Controls
 {
-    public class MetroCheckBox : CheckBox, IMetroControl
+    public class MetroCheckBox : CheckBox
     {
         private MetroName fontSize;
         private MetroName fontWeight;

@@ -3,11 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using MetroFramework.Components;
 using MetroFramework.Drawing;
-using MetroFramework.Interfaces;
 
 namespace MetroFramework.Controls
 {
-    public class MetroLabel : Label, IMetroControl
+    public class MetroLabel : Label
     {
         private MetroName fontSize;
         private MetroName fontWeight;

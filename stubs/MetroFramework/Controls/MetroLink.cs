@@ -3,12 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using MetroFramework.Components;
 using MetroFramework.Drawing;
-using MetroFramework.Interfaces;
 
 namespace MetroFramework.Controls
 {
     // Clickable centred text in StrColor (or the style colour).
-    public class MetroLink : Control, IMetroControl
+    public class MetroLink : Control
     {
         private MetroName fontSize;
         private MetroName fontWeight;

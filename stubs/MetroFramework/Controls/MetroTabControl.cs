@@ -3,13 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using MetroFramework.Components;
 using MetroFramework.Drawing;
-using MetroFramework.Interfaces;
 
 namespace MetroFramework.Controls
 {
     // Draws its own tab headers, so that TextAlign applies and, with UseStyleColors, the
     // selected tab's title is in the style colour.
-    public class MetroTabControl : TabControl, IMetroControl
+    public class MetroTabControl : TabControl
     {
         private MetroName fontWeight;
 

@@ -3,11 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using MetroFramework.Components;
 using MetroFramework.Drawing;
-using MetroFramework.Interfaces;
 
 namespace MetroFramework.Controls
 {
-    public class MetroTextBox : TextBox, IMetroControl
+    public class MetroTextBox : TextBox
     {
         private readonly PromptLabel prompt;
         private MetroName fontSize;

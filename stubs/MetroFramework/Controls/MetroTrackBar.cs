@@ -3,13 +3,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using MetroFramework.Components;
-using MetroFramework.Interfaces;
 
 namespace MetroFramework.Controls
 {
     // A flat slider. ValueChanged and then Scroll are raised on every change of Value, whether
     // the user moved the thumb (mouse, wheel, arrow keys) or code set Value or the range.
-    public class MetroTrackBar : Control, IMetroControl
+    public class MetroTrackBar : Control
     {
         private const int ThumbWidth = 6;
         private int minimum;
