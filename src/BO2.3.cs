@@ -689,7 +689,6 @@ namespace console
                     int direction = m2.ReadInt32(address);
                     this.Tick = m2.ReadUInt32((IntPtr)(direction)).ToString();
                     IntPtr adrssMaxT = m2.GetAddress("02A4C7E0");
-                    uint isToggling = m2.ReadUInt32(adrssMaxT);
 
                     if (Convert.ToInt32(this.Tick) < this.rememberedT)
                     {
@@ -708,7 +707,6 @@ namespace console
                     int direction = m2.ReadInt32(address);
                     this.Tick = m2.ReadUInt32((IntPtr)(direction)).ToString();
                     IntPtr adrssMaxT = m2.GetAddress("02A4C7E0");
-                    uint isToggling = m2.ReadUInt32(adrssMaxT);
 
                     if (Convert.ToInt32(this.Tick) < this.rememberedT)
                     {
@@ -780,7 +778,6 @@ namespace console
                     using (amyst.Memory m = new amyst.Memory(redacted[0]))
                     {
                         IntPtr adrssMaxT = m.GetAddress("02A4C7E0");
-                        uint isToggling = m.ReadUInt32(adrssMaxT);
                         m.WriteInt32(adrssMaxT, 0);
                         tickStreams.Enabled = true;
                         tickStreams.Start();

@@ -41,13 +41,7 @@ namespace console
                     // A new InfoForm is built on every click and shown modally with this form as
                     // owner, so the call blocks until that dialog closes.
                     info = new InfoForm();
-
-                    bool alreadylaunched = false;
-                    if (!(alreadylaunched))
-                    {
-                        info.ShowDialog(this);
-                        alreadylaunched = true;
-                    }
+                    info.ShowDialog(this);
                
 
         }

@@ -44,8 +44,7 @@ namespace console
 			if (dialogResult == DialogResult.OK)
 			{
 				StreamReader streamReader = new StreamReader(openFileDialog.OpenFile());
-				MetroTextBox textBox = this.cfgBox;
-				textBox.Text = textBox.Text + Environment.NewLine + streamReader.ReadToEnd();
+				this.cfgBox.Text = this.cfgBox.Text + Environment.NewLine + streamReader.ReadToEnd();
 				streamReader.Close();
 				FileInfo fileInfo = new FileInfo(openFileDialog.FileName);
 				if (this.recentCfgCount < 10)
@@ -78,7 +77,6 @@ namespace console
 		private void startParser_Tick(object sender, EventArgs e)
 		{
 			Process[] processesByName = Process.GetProcessesByName("t6mpv43");
-			Process[] processesByName2 = Process.GetProcessesByName("t6mp");
 			try
 			{
 				if (processesByName.Length > 0)
@@ -144,7 +142,6 @@ namespace console
 		private void endClipTime_Click(object sender, EventArgs e)
 		{
 			Process[] processesByName = Process.GetProcessesByName("t6mpv43");
-			Process[] processesByName2 = Process.GetProcessesByName("t6mp");
 			try
 			{
 				if (processesByName.Length > 0)
@@ -186,7 +183,6 @@ namespace console
 		private void startClipTime_Click(object sender, EventArgs e)
 		{
 			Process[] processesByName = Process.GetProcessesByName("t6mpv43");
-			Process[] processesByName2 = Process.GetProcessesByName("t6mp");
 			try
 			{
 				if (processesByName.Length > 0)
@@ -223,7 +219,6 @@ namespace console
 		private void timerStarter_Tick(object sender, EventArgs e)
 		{
 			Process[] processesByName = Process.GetProcessesByName("t6mpv43");
-			Process[] processesByName2 = Process.GetProcessesByName("t6mp");
 			try
 			{
 				if (processesByName.Length > 0)
@@ -302,7 +297,6 @@ namespace console
 		private void timerEnder_Tick(object sender, EventArgs e)
 		{
 			Process[] processesByName = Process.GetProcessesByName("t6mpv43");
-			Process[] processesByName2 = Process.GetProcessesByName("t6mp");
 			try
 			{
 				if (processesByName.Length > 0)
@@ -318,7 +312,6 @@ namespace console
 						if (valueFromTick >= Convert.ToInt32(this.TickEnd) - 5)
 						{
 							IntPtr address2 = memory.GetAddress("02A4C7E0");
-							uint pauseState = memory.ReadUInt32(address2);
 							// Writing 1 to the pause word pauses the game. This matches the "1"
 							// read as paused in startParser_Tick.
 							memory.WriteInt32(address2, 1);
@@ -561,7 +554,6 @@ namespace console
 		private string PersonalName()
 		{
 			string text = "";
-			string input = "";
 			// flag starts true, so the name search runs whether or not the steamid pattern
 			// matched.
 			bool flag = true;
@@ -573,7 +565,6 @@ namespace console
 			string pattern = "steamid\":\".*\",";
 			foreach (Match match in Regex.Matches(text, pattern))
 			{
-				input = match.ToString();
 				flag = true;
 				break;
 			}
@@ -589,8 +580,7 @@ namespace console
 					// characters of "\">".
 					int num = match2.ToString().IndexOf(value) + 2;
 					int num2 = match2.ToString().IndexOf(value2, num);
-					string value3 = match2.ToString().Substring(num, num2 - num);
-					result = value3;
+					result = match2.ToString().Substring(num, num2 - num);
 					break;
 				}
 			}
@@ -625,18 +615,16 @@ namespace console
 				{
 					'.'
 				});
-				string[] array2 = array;
-				for (int i = 0; i < array2.Length; i++)
+				for (int i = 0; i < array.Length; i++)
 				{
-					string input3 = array2[i];
+					string input3 = array[i];
 					IEnumerator enumerator2 = Regex.Matches(input3, "\\d+").GetEnumerator();
 					{
 						if (enumerator2.MoveNext())
 						{
 							Match match2 = (Match)enumerator2.Current;
 							text = match2.ToString();
-							string text2 = match2.ToString();
-							return text2;
+							return text;
 						}
 					}
 				}

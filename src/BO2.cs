@@ -287,7 +287,6 @@ namespace console
                 var sw = new StreamWriter(fsave.OpenFile());
                 sw.WriteLine(cfgBox.Text);
                 sw.Close();
-                var file = new FileInfo(fsave.FileName);
             }
         }
         ////////DEPTH OF FIELD, TOGGLES
@@ -373,9 +372,6 @@ namespace console
         //near color change////
         private void nearColor_ColorChanged(object sender, EventArgs e)
         {
-            byte r1 = farColor.Color.R;
-            byte g1 = farColor.Color.G;
-            byte b1 = farColor.Color.B;
             byte r2 = nearColor.Color.R;
             byte g2 = nearColor.Color.G;
             byte b2 = nearColor.Color.B;
@@ -391,7 +387,6 @@ namespace console
         }
         private void nearLightness_ValueChanged(object sender, EventArgs e)
         {
-            Color co = nearColor.Color;
             Cyotek.Windows.Forms.HslColor hslc = nearColor.HslColor;
             // The slider value is read as a percentage: 50 gives lightness 0.5 while hue and
             // saturation stay unchanged.
@@ -405,9 +400,6 @@ namespace console
             byte r1 = farColor.Color.R;
             byte g1 = farColor.Color.G;
             byte b1 = farColor.Color.B;
-            byte r2 = nearColor.Color.R;
-            byte g2 = nearColor.Color.G;
-            byte b2 = nearColor.Color.B;
             // Mirror of nearColor_ColorChanged: farClr gets the far picker's RGB, and the far
             // channels go to the ManualFar boxes.
             farClr = Color.FromArgb(r1, g1, b1);
@@ -421,7 +413,6 @@ namespace console
         }
         private void farLightness_ValueChanged(object sender, EventArgs e)
         {
-            Color co = farColor.Color;
             Cyotek.Windows.Forms.HslColor hslc = farColor.HslColor;
             // 0 to 100 on the slider maps to lightness 0.0 to 1.0.
             hslc.L = (farLightness.Value / 100d);
@@ -546,36 +537,24 @@ namespace console
         private void distBar_ValueChanged(object sender, EventArgs e)
         {
             int dist = distBar.Value;
-            int start = startBar.Value;
-            int heighty = heightBar.Value;
-            int biased = biasBar.Value;
             distBox.Text = dist.ToString();
         }
         private void startBar_ValueChanged(object sender, EventArgs e)
         {
-            int dist = distBar.Value;
             int start = startBar.Value;
-            int heighty = heightBar.Value;
-            int biased = biasBar.Value;
             startBox.Text = start.ToString();
             // startBox is updated before DoFog because DoFog reads the boxes, not the bars.
             DoFog();
         }
         private void heightBar_ValueChanged(object sender, EventArgs e)
         {
-            int dist = distBar.Value;
-            int start = startBar.Value;
             int heighty = heightBar.Value;
-            int biased = biasBar.Value;
             heightBox.Text = heighty.ToString();
             // Same order as startBar: box first, then DoFog.
             DoFog();
         }
         private void biasBar_ValueChanged(object sender, EventArgs e)
         {
-            int dist = distBar.Value;
-            int start = startBar.Value;
-            int heighty = heightBar.Value;
             int biased = biasBar.Value;
             biasBoxf.Text = biased.ToString();
             // biasBoxf, not biasBox, is the fog bias box. biasBox belongs to SSAO.

@@ -252,7 +252,6 @@ namespace console
         {
             // The bar gives lightness in hundredths: 50 becomes L = 0.5. Hue and saturation stay
             // as they are, and the result is assigned back to the picker.
-            var col = sunColor.Color;
             Cyotek.Windows.Forms.HslColor hslCol = sunColor.HslColor;
             hslCol.L = sunLightness.Value / 100d;
             sunColor.HslColor = hslCol;

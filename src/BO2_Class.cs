@@ -462,11 +462,6 @@ namespace console
             Process[] zV3 = Process.GetProcessesByName("t6mp");
             if (metroToggleNew1.Checked == true)
             {
-                int decInt;
-                decInt = 1234;
-                // Base-16 ToString gives lowercase hex with no prefix; for example, 1234 becomes
-                // "4d2".
-                string Hex = Convert.ToString(decInt, 16);
                 if (zV2.Length > 0)
                 {
                     using (Memory Memory = new Memory(zV2[0]))
@@ -705,12 +700,7 @@ namespace console
         /// </summary>
         private void BExpoBar_ValueChanged(object sender, EventArgs e)
         {
-            int dist = distBar.Value;
-            int st = startBar.Value;
-            int h = heightBar.Value;
-            int b = biasBar.Value;
             float exp = BExpoBar.Value / 10.0f;
-            float fexp = FExpoBar.Value / 10.0f;
             bExpoBox.Text = exp.ToString();
             DoFog();
             return;
@@ -718,11 +708,6 @@ namespace console
 
         private void FExpoBar_ValueChanged(object sender, EventArgs e)
         {
-            int dist = distBar.Value;
-            int st = startBar.Value;
-            int h = heightBar.Value;
-            int b = biasBar.Value;
-            float exp = BExpoBar.Value / 10.0f;
             float fexp = FExpoBar.Value / 10.0f;
             // The far exposure box gets FExpoBar / 10 the same way; for example, 7 shows "0.7".
             fExpoBox.Text = fexp.ToString();
