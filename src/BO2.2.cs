@@ -65,7 +65,7 @@ namespace console
 
                     }
                 }
-            };
+            }
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace console
             {
                 FindGame();
                 Send("timescale " + timeBox.Text);
-            };
+            }
         }
         /// <summary>
         /// Lets through only digits, backspace (character code 8) and the dot. Setting Handled on
@@ -170,11 +170,11 @@ namespace console
                 {
                     using (Memory m = new Memory(r2[0]))
                     {
-                        IntPtr address = m.GetAddress("02A3E200"); ;
+                        IntPtr address = m.GetAddress("02A3E200");
                         m.WriteFloat(address, -999f);
-                        IntPtr address2 = m.GetAddress("02A3E204"); ;
+                        IntPtr address2 = m.GetAddress("02A3E204");
                         m.WriteFloat(address2, 999f);
-                        IntPtr address3 = m.GetAddress("02A3E208"); ;
+                        IntPtr address3 = m.GetAddress("02A3E208");
                         m.WriteFloat(address3, -999f);
 
                     }
@@ -288,11 +288,11 @@ namespace console
                     {
                         using (Memory m = new Memory(r2[0]))
                         {
-                            IntPtr address = m.GetAddress("02A3E200"); ;
+                            IntPtr address = m.GetAddress("02A3E200");
                             m.WriteFloat(address, 9999999f);
-                            IntPtr address2 = m.GetAddress("02A3E204"); ;
+                            IntPtr address2 = m.GetAddress("02A3E204");
                             m.WriteFloat(address2, 9999999f);
-                            IntPtr address3 = m.GetAddress("02A3E208"); ;
+                            IntPtr address3 = m.GetAddress("02A3E208");
                             m.WriteFloat(address3, 9999999f);
 
                         }
@@ -355,7 +355,7 @@ namespace console
 
 
                 }
-            };
+            }
 
         }
 
@@ -855,7 +855,7 @@ namespace console
 
 
                     }
-                };
+                }
             }
         }
 
