@@ -9,7 +9,6 @@
  * re-colour the form.
  */
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -17,9 +16,7 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using System.Linq;
-using MetroFramework;
 using MetroFramework.Forms;
-using MetroFramework.Drawing;
 using System.Globalization;
 
 namespace console

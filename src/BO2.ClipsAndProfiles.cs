@@ -7,9 +7,6 @@
  * number into game memory, and manage favourites, config history and demo files.
  */
 using amyst;
-using MetroFramework;
-using MetroFramework.Components;
-using MetroFramework.Controls;
 using MetroFramework.Forms;
 using MetroFramework.MessageBox;
 using System;
@@ -19,13 +16,10 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.IO.Compression;
 using System.Net;
-using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
-using MetroSuite;
 
 namespace console
 {

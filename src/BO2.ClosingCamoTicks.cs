@@ -8,23 +8,10 @@
  * GoToTick_Click, TickLoop and the threads they start then push that tick back into the game.
  */
 using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Diagnostics;
-using System.Drawing;
 using System.IO;
-using System.IO.Compression;
-using System.Linq;
-using System.Management;
-using System.Security.Cryptography;
-using System.Text;
 using System.Threading;
-using System.Timers;
 using System.Windows.Forms;
-
-using MetroFramework;
-using System.Media;
-using MetroFramework.Controls;
 using MetroFramework.Forms;
 namespace console
 {

@@ -12,16 +12,12 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Linq;
-using System.Management;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
-using System.Timers;
 using System.Windows.Forms;
 using amyst;
 using console.Properties;
-using MetroFramework.Controls;
 using MetroFramework.Forms;
 
 namespace console

@@ -10,18 +10,10 @@
  */
 using System;
 using System.Diagnostics;
-using System.Media;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using cybefen;
-using MetroFramework.Forms;
 using console.Properties;
-using MetroFramework.Controls;
-using System.Linq.Expressions;
-using Microsoft.Win32;
-using System.Security.Principal;
-using System.Security.AccessControl;
 
 namespace console
 {

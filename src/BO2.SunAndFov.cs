@@ -8,23 +8,11 @@
  * finds, and stops timers once none is running.
  */
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Management;
 using System.Threading;
 using System.Diagnostics;
-using MetroFramework.Controls;
 using MetroFramework.Forms;
-using MetroFramework;
-using System.Drawing.Imaging;
-using System.Media;
-using System.Net.NetworkInformation;
-using amyst;
-using MetroFramework.Components;
-using System.Security.Cryptography;
-using System.Reflection.Emit;
-using System.Diagnostics.Tracing;
 
 namespace console
 {

@@ -7,20 +7,16 @@
  * text box is the value the game receives. Fog, SSAO and free-form config text can be saved to and
  * loaded from plain text files whose line order must match between the save and load handlers.
  */
-using MetroFramework;
 using MetroFramework.Forms;
 using MetroFramework.MessageBox;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Diagnostics;
 using amyst;
-using System.Net.NetworkInformation;
 using System.Text.RegularExpressions;
 using System.Linq;
 
