@@ -3,8 +3,8 @@
  * of them find a game process by name and read or write its memory through amyst.Memory. Closing
  * writes the favourite players to SteamID.txt. When Entered is true, save() then writes the
  * encrypted settings cache and ends the process. Choosing an entry in botNumCamo stores the two
- * addresses, ADRESSRED1 and ADRESSRED2, that the two apply buttons later write to, so an entry
- * must be chosen before applying. RememberTick_Click stores a tick in rememberedT, and
+ * addresses, primaryCamoAddress and secondaryCamoAddress, that the two apply buttons later write
+ * to, so an entry must be chosen before applying. RememberTick_Click stores a tick in rememberedT, and
  * GoToTick_Click, TickLoop and the threads they start then push that tick back into the game.
  */
 using System;
@@ -229,10 +229,10 @@ namespace console
         /// <summary>
         /// Reads the primary and secondary camo for the entry chosen in botNumCamo and shows them
         /// in the two labels. Each index from 0 to 11 has its own fixed address pair. The addresses
-        /// are kept in ADRESSRED1 and ADRESSRED2 for the apply buttons, and the 32-bit values read
-        /// from them are kept as text in adressRed1 and adressRed2. An index of -1 or above 11
-        /// matches no branch, so the previously stored addresses and values are used again. Nothing
-        /// happens when no t6mpv43 process is running.
+        /// are kept in primaryCamoAddress and secondaryCamoAddress for the apply buttons, and the
+        /// 32-bit values read from them are kept as text in primaryCamoValue and secondaryCamoValue.
+        /// An index of -1 or above 11 matches no branch, so the previously stored addresses and
+        /// values are used again. Nothing happens when no t6mpv43 process is running.
         /// </summary>
         private void botNumCamo_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -251,12 +251,12 @@ namespace console
                     {
 
                         IntPtr p = m.GetAddress("030FE6BC");
-                        adressRed1 = m.ReadUInt32((p)).ToString();
-                        ADRESSRED1 = p;
+                        primaryCamoValue = m.ReadUInt32((p)).ToString();
+                        primaryCamoAddress = p;
 
                         IntPtr p2 = m.GetAddress("030FE6A0");
-                        adressRed2 = m.ReadUInt32((p2)).ToString();
-                        ADRESSRED2 = p2;
+                        secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                        secondaryCamoAddress = p2;
                     }
                 }
                 else
@@ -267,12 +267,12 @@ namespace console
                         {
 
                             IntPtr p = m.GetAddress("03101054");
-                            adressRed1 = m.ReadUInt32((p)).ToString();
-                            ADRESSRED1 = p;
+                            primaryCamoValue = m.ReadUInt32((p)).ToString();
+                            primaryCamoAddress = p;
 
                             IntPtr p2 = m.GetAddress("030FBC98");
-                            adressRed2 = m.ReadUInt32((p2)).ToString();
-                            ADRESSRED2 = p2;
+                            secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                            secondaryCamoAddress = p2;
                         }
                     }
                     else
@@ -283,12 +283,12 @@ namespace console
                             {
 
                                 IntPtr p = m.GetAddress("03103A5C");
-                                adressRed1 = m.ReadUInt32((p)).ToString();
-                                ADRESSRED1 = p;
+                                primaryCamoValue = m.ReadUInt32((p)).ToString();
+                                primaryCamoAddress = p;
 
                                 IntPtr p2 = m.GetAddress("030F9290");
-                                adressRed2 = m.ReadUInt32((p2)).ToString();
-                                ADRESSRED2 = p2;
+                                secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                                secondaryCamoAddress = p2;
                             }
                         }
                         else
@@ -299,12 +299,12 @@ namespace console
                                 {
 
                                     IntPtr p = m.GetAddress("03106464");
-                                    adressRed1 = m.ReadUInt32((p)).ToString();
-                                    ADRESSRED1 = p;
+                                    primaryCamoValue = m.ReadUInt32((p)).ToString();
+                                    primaryCamoAddress = p;
 
                                     IntPtr p2 = m.GetAddress("030F6888");
-                                    adressRed2 = m.ReadUInt32((p2)).ToString();
-                                    ADRESSRED2 = p2;
+                                    secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                                    secondaryCamoAddress = p2;
                                 }
                             }
                             else
@@ -315,12 +315,12 @@ namespace console
                                     {
 
                                         IntPtr p = m.GetAddress("03108E6C");
-                                        adressRed1 = m.ReadUInt32((p)).ToString();
-                                        ADRESSRED1 = p;
+                                        primaryCamoValue = m.ReadUInt32((p)).ToString();
+                                        primaryCamoAddress = p;
 
                                         IntPtr p2 = m.GetAddress("030F3E80");
-                                        adressRed2 = m.ReadUInt32((p2)).ToString();
-                                        ADRESSRED2 = p2;
+                                        secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                                        secondaryCamoAddress = p2;
                                     }
                                 }
                                 else
@@ -331,12 +331,12 @@ namespace console
                                         {
 
                                             IntPtr p = m.GetAddress("0310B874");
-                                            adressRed1 = m.ReadUInt32((p)).ToString();
-                                            ADRESSRED1 = p;
+                                            primaryCamoValue = m.ReadUInt32((p)).ToString();
+                                            primaryCamoAddress = p;
 
                                             IntPtr p2 = m.GetAddress("030F1478");
-                                            adressRed2 = m.ReadUInt32((p2)).ToString();
-                                            ADRESSRED2 = p2;
+                                            secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                                            secondaryCamoAddress = p2;
                                         }
                                     }
                                     else
@@ -347,12 +347,12 @@ namespace console
                                             {
 
                                                 IntPtr p = m.GetAddress("0310E27C");
-                                                adressRed1 = m.ReadUInt32((p)).ToString();
-                                                ADRESSRED1 = p;
+                                                primaryCamoValue = m.ReadUInt32((p)).ToString();
+                                                primaryCamoAddress = p;
 
                                                 IntPtr p2 = m.GetAddress("030EEA70");
-                                                adressRed2 = m.ReadUInt32((p2)).ToString();
-                                                ADRESSRED2 = p2;
+                                                secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                                                secondaryCamoAddress = p2;
                                             }
                                         }
                                         else
@@ -363,12 +363,12 @@ namespace console
                                                 {
 
                                                     IntPtr p = m.GetAddress("03110C84");
-                                                    adressRed1 = m.ReadUInt32((p)).ToString();
-                                                    ADRESSRED1 = p;
+                                                    primaryCamoValue = m.ReadUInt32((p)).ToString();
+                                                    primaryCamoAddress = p;
 
                                                     IntPtr p2 = m.GetAddress("030EC068");
-                                                    adressRed2 = m.ReadUInt32((p2)).ToString();
-                                                    ADRESSRED2 = p2;
+                                                    secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                                                    secondaryCamoAddress = p2;
                                                 }
                                             }
                                             else
@@ -379,12 +379,12 @@ namespace console
                                                     {
 
                                                         IntPtr p = m.GetAddress("0311368C");
-                                                        adressRed1 = m.ReadUInt32((p)).ToString();
-                                                        ADRESSRED1 = p;
+                                                        primaryCamoValue = m.ReadUInt32((p)).ToString();
+                                                        primaryCamoAddress = p;
 
                                                         IntPtr p2 = m.GetAddress("030E9660");
-                                                        adressRed2 = m.ReadUInt32((p2)).ToString();
-                                                        ADRESSRED2 = p2;
+                                                        secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                                                        secondaryCamoAddress = p2;
                                                     }
                                                 }
                                                 else
@@ -395,12 +395,12 @@ namespace console
                                                         {
 
                                                             IntPtr p = m.GetAddress("03116094");
-                                                            adressRed1 = m.ReadUInt32((p)).ToString();
-                                                            ADRESSRED1 = p;
+                                                            primaryCamoValue = m.ReadUInt32((p)).ToString();
+                                                            primaryCamoAddress = p;
 
                                                             IntPtr p2 = m.GetAddress("030E6C58");
-                                                            adressRed2 = m.ReadUInt32((p2)).ToString();
-                                                            ADRESSRED2 = p2;
+                                                            secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                                                            secondaryCamoAddress = p2;
                                                         }
                                                     }
                                                     else
@@ -411,12 +411,12 @@ namespace console
                                                             {
 
                                                                 IntPtr p = m.GetAddress("03118A9C");
-                                                                adressRed1 = m.ReadUInt32((p)).ToString();
-                                                                ADRESSRED1 = p;
+                                                                primaryCamoValue = m.ReadUInt32((p)).ToString();
+                                                                primaryCamoAddress = p;
 
                                                                 IntPtr p2 = m.GetAddress("030E4250");
-                                                                adressRed2 = m.ReadUInt32((p2)).ToString();
-                                                                ADRESSRED2 = p2;
+                                                                secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                                                                secondaryCamoAddress = p2;
                                                             }
                                                         }
                                                         else
@@ -427,12 +427,12 @@ namespace console
                                                                 {
 
                                                                     IntPtr p = m.GetAddress("0311B4A4");
-                                                                    adressRed1 = m.ReadUInt32((p)).ToString();
-                                                                    ADRESSRED1 = p;
+                                                                    primaryCamoValue = m.ReadUInt32((p)).ToString();
+                                                                    primaryCamoAddress = p;
 
                                                                     IntPtr p2 = m.GetAddress("030E1848");
-                                                                    adressRed2 = m.ReadUInt32((p2)).ToString();
-                                                                    ADRESSRED2 = p2;
+                                                                    secondaryCamoValue = m.ReadUInt32((p2)).ToString();
+                                                                    secondaryCamoAddress = p2;
                                                                 }
                                                             }
 
@@ -441,7 +441,7 @@ namespace console
                 // little-endian machine, 300 gives the bytes 44, 1, 0, 0, so the byte checked is
                 // 44. Convert.ToInt32 throws OverflowException when the text holds a value above
                 // int.MaxValue.
-                byte[] bytes1 = BitConverter.GetBytes(Convert.ToInt32(adressRed1));
+                byte[] bytes1 = BitConverter.GetBytes(Convert.ToInt32(primaryCamoValue));
                 string redact1splitted = bytes1[0].ToString();
 
                 // The loop amounts to a range check: a byte from 0 to 43 picks that item of
@@ -459,7 +459,7 @@ namespace console
 
                 // The secondary value goes through the same lowest-byte lookup, using RedactedSec
                 // and the second label.
-                byte[] bytes2 = BitConverter.GetBytes(Convert.ToInt32(adressRed2));
+                byte[] bytes2 = BitConverter.GetBytes(Convert.ToInt32(secondaryCamoValue));
                 string redact2splitted = bytes2[0].ToString();
 
                 for (int i = 0; i < 44; i++)
@@ -502,22 +502,22 @@ namespace console
                     Process[] p = Process.GetProcessesByName("t6mpv43");
                     // The same index is written twice. The first write goes through WriteMemory2,
                     // which takes the process name and the address as a decimal number parsed back
-                    // from ADRESSRED1.ToString(). The second write goes through amyst.Memory at
-                    // ADRESSRED1.
-                    WriteMemory2.WriteInteger("t6mpv43", Convert.ToInt32(ADRESSRED1.ToString()), RedactedPrim.SelectedIndex, 4);
+                    // from primaryCamoAddress.ToString(). The second write goes through amyst.Memory
+                    // at primaryCamoAddress.
+                    WriteMemory2.WriteInteger("t6mpv43", Convert.ToInt32(primaryCamoAddress.ToString()), RedactedPrim.SelectedIndex, 4);
                     using (amyst.Memory m = new amyst.Memory(p[0]))
                     {
                         
-                        m.WriteInt32(ADRESSRED1, RedactedPrim.SelectedIndex);
+                        m.WriteInt32(primaryCamoAddress, RedactedPrim.SelectedIndex);
                     }
 
                 }
             }
         }
         /// <summary>
-        /// Follows the same flow as the primary button, but for ADRESSRED2, RedactedSec, timer5 and
-        /// ReloopSec, with activeCamoSteam selecting the timed mode. Unlike the primary button, it
-        /// writes only through amyst.Memory.
+        /// Follows the same flow as the primary button, but for secondaryCamoAddress, RedactedSec,
+        /// timer5 and ReloopSec, with activeCamoSteam selecting the timed mode. Unlike the primary
+        /// button, it writes only through amyst.Memory.
         /// </summary>
         private void RedactedApply2_Click(object sender, EventArgs e)
         {
@@ -542,7 +542,7 @@ namespace console
                     using (amyst.Memory m = new amyst.Memory(p[0]))
                     {
 
-                        m.WriteInt32(ADRESSRED2, RedactedSec.SelectedIndex);
+                        m.WriteInt32(secondaryCamoAddress, RedactedSec.SelectedIndex);
                     }
                 }
             }

@@ -1568,7 +1568,7 @@ namespace console
             this.ShadowType = MetroFramework.Forms.MetroForm.MetroFormShadowType.Flat;
             this.Text = "BO2 Console";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BO2_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.BO2_Load);
             this.SizeChanged += new System.EventHandler(this.BO2_SizeChanged);
             this.all.ResumeLayout(false);
             this.cfgPage.ResumeLayout(false);

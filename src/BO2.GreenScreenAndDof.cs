@@ -382,19 +382,19 @@ namespace console
         /// form to 490 (460 + 30) and the all panel to 450, then sets the text to "1". The next
         /// click shrinks them to 312 and 274. Any text other than "0" counts as expanded.
         /// </summary>
-        private void ShowConrtolPanel_Click(object sender, EventArgs e)
+        private void ShowControlPanel_Click(object sender, EventArgs e)
         {
-            if (ShowConrtolPanel.Text == "0")
+            if (ShowControlPanel.Text == "0")
             {
                 this.Height = 460 + 30;
                 this.all.Height = 420 + 30;
-                ShowConrtolPanel.Text = "1";
+                ShowControlPanel.Text = "1";
             }
             else
             {
                 this.Height = 282 + 30;
                 this.all.Height = 244 + 30;
-                ShowConrtolPanel.Text = "0";
+                ShowControlPanel.Text = "0";
             }
         }
 
@@ -554,7 +554,7 @@ namespace console
         /// <summary>
         /// Rebuilds the eleven-line DOF listing from the current fields before resizing, in the
         /// same format as copyDofToClip_Click. The button's Text is the state flag, with the
-        /// opposite meaning to ShowConrtolPanel: "1" means collapsed. A click then grows the all
+        /// opposite meaning to ShowControlPanel: "1" means collapsed. A click then grows the all
         /// panel to 655 and the form to 690 and sets "0"; the next click shrinks them to 467 and
         /// 504.
         /// </summary>

@@ -1,5 +1,5 @@
 /*
- * Start-up and the saved session: Form1_Load reads login.cashe (in the order save() writes it),
+ * Start-up and the saved session: BO2_Load reads login.cashe (in the order save() writes it),
  * binds.hk and SteamID.txt, starts the endless loops and opens the home panel. The hidden
  * labels themeLab, styleLab and fontLab carry the theme, style and cfg box font size to the
  * window, and PutBack returns a SAVEALL record to the controls for LoadAll and RestoreSession.
@@ -15,7 +15,7 @@ namespace console
 {
     public partial class BO2
     {
-        private void Form1_Load(object sender, EventArgs e)
+        private void BO2_Load(object sender, EventArgs e)
         {
             ReadSession();
             FindGame();

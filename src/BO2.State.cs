@@ -63,8 +63,8 @@ namespace console
         private string steamLINK;
 
         // Camo: the chosen entry's addresses and the values read from them
-        private IntPtr ADRESSRED1, ADRESSRED2;
-        private string adressRed1, adressRed2;
+        private IntPtr primaryCamoAddress, secondaryCamoAddress;
+        private string primaryCamoValue, secondaryCamoValue;
 
         // Weapon+: the twelve asset name scans and the addresses they found
         private MemoryScan DSR50ReloadScan, DSR50FRScan, XPR50ReloadScan, XPR50FRScan, SVUReloadScan, SVUFRScan;

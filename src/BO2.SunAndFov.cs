@@ -217,7 +217,7 @@ namespace console
         /// set before the label text is built so the fractions use dots. This matters because the
         /// label text itself triggers sunColorLabel_TextChanged, which sends the values.
         /// </summary>
-        private void sunClr_ColorChenged()
+        private void sunClr_ColorChanged()
         {
             Rcol = (sunClr.R / 255f);
             Gcol = (sunClr.G / 255f);
@@ -232,7 +232,7 @@ namespace console
             // The picker's colour is rebuilt from R, G and B alone, so any alpha is dropped before
             // scaling.
             sunClr = Color.FromArgb(sunColor.Color.R, sunColor.Color.G, sunColor.Color.B);
-            sunClr_ColorChenged();
+            sunClr_ColorChanged();
             System.Threading.Thread.CurrentThread.Priority = ThreadPriority.Lowest;
         }
 
@@ -246,7 +246,7 @@ namespace console
         }
 
         /// <summary>
-        /// The label text is the send trigger for sun colour: each time sunClr_ColorChenged
+        /// The label text is the send trigger for sun colour: each time sunClr_ColorChanged
         /// rewrites it, the current Rcol, Gcol and Bcol go to r_lightTweakSunColor.
         /// </summary>
         private void sunColorLabel_TextChanged(object sender, EventArgs e)

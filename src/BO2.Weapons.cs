@@ -59,7 +59,7 @@ namespace console
         /// Writes the name chosen in animsToChange in place of the checked rifle's name in each
         /// found animation name of the chosen type.
         /// </summary>
-        private void chnageAnim_Click(object sender, EventArgs e)
+        private void changeAnim_Click(object sender, EventArgs e)
         {
             Process game = FindGameProcess();
             if (game == null || DSR50Reload == null || animations.SelectedItem == null || animsToChange.SelectedItem == null) return;
@@ -99,12 +99,12 @@ namespace console
 
         private void ReloopPr(object sender, EventArgs e)
         {
-            WriteCamo(ADRESSRED1, RedactedPrim.SelectedIndex);
+            WriteCamo(primaryCamoAddress, RedactedPrim.SelectedIndex);
         }
 
         private void ReloopSec(object sender, EventArgs e)
         {
-            WriteCamo(ADRESSRED2, RedactedSec.SelectedIndex);
+            WriteCamo(secondaryCamoAddress, RedactedSec.SelectedIndex);
         }
 
         private static void WriteCamo(IntPtr address, int index)

@@ -60,7 +60,7 @@ namespace tests
                             app.Get<ComboBox>("animations").SelectedItem = type;
                             names.SelectedItem = rifle.Pick;
                         });
-                        app.Click("chnageAnim");
+                        app.Click("changeAnim");
                         string suffix = type == "Reload" ? "_reload" : "_first_raise";
                         foreach (IntPtr address in app.Get<List<IntPtr>>(type == "Reload" ? rifle.Reload : rifle.FirstRaise))
                             Assert.Equal("viewmodel_" + rifle.Pick + suffix, ReadName(game, address));
@@ -86,7 +86,7 @@ namespace tests
         {
             app.Ui(() => app.Get<Control>("richTextBox1").Text = "");
             app.Click("removeScope");
-            app.Click("chnageAnim");
+            app.Click("changeAnim");
             Assert.Equal("", app.Ui(() => app.Get<Control>("richTextBox1").Text));
             Assert.Equal(1, app.Ui(() => Application.OpenForms.Count));
         }
